@@ -1,0 +1,89 @@
+using UnityEngine;
+using UnityEngine.UI;
+/// <summary>
+/// Counter kept in PlayerPrefs under playerprefs1 and reloaded every frame. a1 is hidden once the
+/// count reaches number.
+/// </summary>
+public class addmanager5 : MonoBehaviour
+{
+    public GameObject a1;
+    public GameObject a2;
+    public GameObject a3;
+    public GameObject buy;
+
+    public GameObject start;
+    public string truee;
+
+    public int number;
+
+    public string kahesh;
+    public string afzayesh;
+
+    public Text coinText;
+    public int coinCount;
+    public string playerprefs1;
+
+    public int cost = 10;
+
+    void Update()
+    {
+        coinCount = PlayerPrefs.GetInt(playerprefs1, 0);
+        UpdateCoinText();
+        // At exactly number, a1 is hidden. Below it, a1 is shown.
+        if (coinCount >= number)
+        {
+            a1.SetActive(false);
+        }
+        else
+        {
+            a1.SetActive(true);
+        }
+    }
+
+    void CheckStatus()
+    {
+        coinCount = PlayerPrefs.GetInt(playerprefs1, 0);
+        UpdateCoinText();
+
+        if (coinCount == 1)
+        {
+            start.GetComponent<Animator>().Play("errorc");
+        }
+    }
+
+    public void usecard(int coinsuse)
+    {
+        // Subtracts without a balance check, so the stored count can go below zero.
+        coinCount -= coinsuse;
+        PlayerPrefs.SetInt(playerprefs1, coinCount);
+        PlayerPrefs.Save();
+        UpdateCoinText();
+    }
+
+    public void buyy(int coinsuse)
+    {
+        // Spends only when the balance covers the price. Otherwise nothing is saved and no
+        // animation plays.
+        if (coinCount >= coinsuse)
+        {
+            coinCount -= coinsuse;
+            PlayerPrefs.SetInt(playerprefs1, coinCount);
+            buy.GetComponent<Animator>().Play(truee);
+            PlayerPrefs.Save();
+            UpdateCoinText();
+        }
+    }
+
+    public void AddCoins(int coinsToAdd)
+    {
+        coinCount += coinsToAdd;
+        PlayerPrefs.SetInt(playerprefs1, coinCount);
+        PlayerPrefs.Save();
+        UpdateCoinText();
+    }
+
+    void UpdateCoinText()
+    {
+        coinText.text = coinCount.ToString();
+    }
+}

@@ -1,0 +1,62 @@
+using UnityEngine;
+
+/// <summary>
+/// Two-state toggle under "bazooone": 0 shows theNPC, 1 shows theNPC1.
+/// </summary>
+public class bazoo1 : MonoBehaviour
+{
+    public bool level1;
+    public bool level2;
+    public bool level3;
+    public bool level4;
+    public bool level5;
+    public bool level6;
+    public bool level7;
+    public bool level8;
+    public bool level9;
+    public GameObject theNPC;
+    public GameObject theNPC1;
+    public GameObject theNPC2;
+    public GameObject theNPC3;
+    public GameObject theNPC4;
+    public GameObject theNPC5;
+    public GameObject theNPC6;
+
+    void Update()
+    {
+
+        // If both flags are set, level2 is written last and wins. The key is written every frame.
+        if (level1 == true)
+        {
+            PlayerPrefs.SetInt("bazooone", 0);
+        }
+        if (level2 == true)
+        {
+            PlayerPrefs.SetInt("bazooone", 1);
+        }
+
+        // A missing key passes both checks through their matching defaults. The second check
+        // leaves theNPC1 shown.
+        if (PlayerPrefs.GetInt("bazooone", 0) == 0)
+        {
+            theNPC.SetActive(true);
+            theNPC1.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+
+        if (PlayerPrefs.GetInt("bazooone", 1) == 1)
+        {
+            theNPC1.SetActive(true);
+            theNPC.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows variant 0 or 1 from the saved "face2" key. level1 writes 0 and level2 writes 1, and level2
+/// wins if both are ticked.
+/// </summary>
+public class face2 : MonoBehaviour
+{
+    public bool level1;
+    public bool level2;
+    public bool level3;
+    public bool level4;
+    public bool level5;
+    public bool level6;
+    public bool level7;
+    public bool level8;
+    public bool level9;
+    public GameObject theNPC;
+    public GameObject theNPC1;
+    public GameObject theNPC2;
+    public GameObject theNPC3;
+    public GameObject theNPC4;
+    public GameObject theNPC5;
+    public GameObject theNPC6;
+
+
+    void Update()
+    {
+        if (level1)
+        {
+            PlayerPrefs.SetInt("face2", 0);
+        }
+
+        if (level2)
+        {
+            PlayerPrefs.SetInt("face2", 1);
+        }
+
+        // Both blocks turn on one object and hide the rest. If both match, the second block runs
+        // last and its result stays.
+        if (PlayerPrefs.GetInt("face2", 0) == 0)
+        {
+            theNPC.SetActive(true);
+            theNPC1.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("face2", 1) == 1)
+        {
+            theNPC1.SetActive(true);
+            theNPC.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Shows a warning object while health is at or below reqadd. Health here is only the inspector
+/// value and is never loaded from storage.
+/// </summary>
+public class ghazareq : MonoBehaviour
+{
+    public float speed = 0.1f;
+    public Text healthText;
+    public float health = 100f;
+    private float hungerThreshold = 5f;
+    public float hungerIncreaseAmount = 20f;
+    private float sliderValue;
+    public GameObject req;
+    private string playerHealthKey = "PlayerHealthb";
+    public int reqadd;
+
+
+
+    void Start()
+    {
+        // به روز رسانی UI سلامت
+
+        UpdateHealthUI();
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+
+
+        if (health <= reqadd)
+        {
+            req.SetActive(true);
+        }
+        else
+        {
+            req.SetActive(false);
+        }
+
+    }
+
+
+    // تابع برای به‌روزرسانی UI سلامت
+    private void UpdateHealthUI()
+    {
+        healthText.text = health.ToString("F0"); // نمایش سلامت به صورت عدد بدون اعشار
+    }
+}

@@ -1,0 +1,84 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Shows one of seven objects from the saved "ham" stage, handling stages 0 to 3.
+/// </summary>
+public class lodham : MonoBehaviour
+{
+
+    public string level1;
+    public string level2;
+    public string level3;
+    public string level4;
+    public string level5;
+    public string level6;
+    public string level7;
+    public string level8;
+    public string level9;
+    public string level10;
+
+    public GameObject theNPC;
+    public GameObject theNPC1;
+    public GameObject theNPC2;
+    public GameObject theNPC3;
+    public GameObject theNPC4;
+    public GameObject theNPC5;
+    public GameObject theNPC6;
+
+
+    public void NewGame()
+    {
+        // level1 must name a scene included in the build.
+        SceneManager.LoadScene(level1);
+    }
+
+    private void Update()
+    {
+        // The checks run in order each frame, so the last one that matches decides which object
+        // stays active.
+        if (PlayerPrefs.GetInt("ham", 0) == 0)
+        {
+            theNPC.SetActive(true);
+            theNPC1.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+        // Each read has its own default, so with no saved key the later checks also match and
+        // stage 3 ends up shown.
+        if (PlayerPrefs.GetInt("ham", 1) == 1)
+        {
+            theNPC1.SetActive(true);
+            theNPC.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("ham", 2) == 2)
+        {
+            theNPC1.SetActive(false);
+            theNPC.SetActive(false);
+            theNPC2.SetActive(true);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+        // Stages above 3 match nothing, and theNPC4 to theNPC6 are never switched on here.
+        if (PlayerPrefs.GetInt("ham", 3) == 3)
+        {
+            theNPC1.SetActive(false);
+            theNPC.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(true);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using UnityEngine;
+
+/// <summary>
+/// Stores the choice under "jc3" and shows the object that matches it.
+/// </summary>
+public class savejc3 : MonoBehaviour
+{
+    public bool level1;
+    public bool level2;
+    public bool level3;
+    public bool level4;
+    public bool level5;
+    public bool level6;
+    public bool level7;
+    public bool level8;
+    public bool level9;
+
+    public GameObject theNPC;
+    public GameObject theNPC1;
+    public GameObject theNPC2;
+    public GameObject theNPC3;
+    public GameObject theNPC4;
+    public GameObject theNPC5;
+    public GameObject theNPC6;
+
+    void Update()
+    {
+        if (level1)
+        {
+            PlayerPrefs.SetInt("jc3", 0);
+        }
+
+        // When level1 and level2 are both set, level2 wins because it is written last.
+        if (level2)
+        {
+            PlayerPrefs.SetInt("jc3", 1);
+        }
+
+        // Choice 0 hides every object.
+        if (PlayerPrefs.GetInt("jc3", 0) == 0)
+        {
+            theNPC.SetActive(false);
+            theNPC1.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+
+        // With no saved key, both checks match, and this later block shows theNPC1.
+        if (PlayerPrefs.GetInt("jc3", 1) == 1)
+        {
+            theNPC1.SetActive(true);
+            theNPC.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Two-stage form under its own key "kola3h", so it keeps a stage apart from saveko2. level1 stores
+/// 0 and shows theNPC; level2 stores 1 and shows theNPC1.
+/// </summary>
+public class saveko3 : MonoBehaviour
+{
+    public bool level1,level2,level3,level4,level5,level6,level7,level8,level9;
+     public GameObject theNPC,theNPC1,theNPC2,theNPC3,theNPC4,theNPC5,theNPC6;
+	
+    void Update() {	
+	if(level1){
+	PlayerPrefs.SetInt("kola3h",0);
+	}if(level2){
+	PlayerPrefs.SetInt("kola3h",1);
+	}if (PlayerPrefs.GetInt("kola3h", 0) == 0){
+		theNPC.SetActive (true);
+		theNPC1.SetActive (false);
+		theNPC2.SetActive (false);
+		theNPC3.SetActive (false);
+		theNPC4.SetActive (false);
+		theNPC5.SetActive (false);
+		theNPC6.SetActive (false);}
+		if (PlayerPrefs.GetInt("kola3h", 1) == 1){
+		theNPC1.SetActive (true);
+		theNPC.SetActive (false);
+		theNPC2.SetActive (false);
+		theNPC3.SetActive (false);
+		theNPC4.SetActive (false);
+		theNPC5.SetActive (false);
+		theNPC6.SetActive (false);}
+    }
+}

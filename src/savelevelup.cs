@@ -1,0 +1,66 @@
+using UnityEngine;
+
+/// <summary>
+/// Two-state toggle stored under "levelUP": 0 shows theNPC and 1 shows theNPC1.
+/// </summary>
+public class savelevelup : MonoBehaviour
+{
+    public bool level1;
+    public bool level2;
+    public bool level3;
+    public bool level4;
+    public bool level5;
+    public bool level6;
+    public bool level7;
+    public bool level8;
+    public bool level9;
+
+    public GameObject theNPC;
+    public GameObject theNPC1;
+    public GameObject theNPC2;
+    public GameObject theNPC3;
+    public GameObject theNPC4;
+    public GameObject theNPC5;
+    public GameObject theNPC6;
+
+
+    void Update()
+    {
+        // level2 is applied after level1, so it wins when both are set.
+        if (level1)
+        {
+            PlayerPrefs.SetInt("levelUP", 0);
+        }
+
+        if (level2)
+        {
+            PlayerPrefs.SetInt("levelUP", 1);
+        }
+
+        // The second check defaults to 1. An unset key passes both checks, and theNPC1 is the
+        // object left visible.
+        if (PlayerPrefs.GetInt("levelUP", 0) == 0)
+        {
+            theNPC.SetActive(true);
+            theNPC1.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+
+        }
+
+        if (PlayerPrefs.GetInt("levelUP", 1) == 1)
+        {
+            theNPC1.SetActive(true);
+            theNPC.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using UnityEngine;
+
+/// <summary>
+/// Same key scheme as saveloadcust, but a higher stored value keeps all lower-indexed objects
+/// active too. Value 2 shows theNPC, theNPC1 and theNPC2.
+/// </summary>
+public class savenohestar : MonoBehaviour
+{
+    public bool level1;
+    public bool level2;
+    public bool level3;
+    public bool level4;
+    public bool level5;
+    public bool level6;
+    public bool level7;
+    public bool level8;
+    public bool level9;
+    public GameObject theNPC;
+    public GameObject theNPC1;
+    public GameObject theNPC2;
+    public GameObject theNPC3;
+    public GameObject theNPC4;
+    public GameObject theNPC5;
+    public GameObject theNPC6;
+    public string playerprefs;
+
+    void Update()
+    {
+
+        // Later flags override earlier ones within a frame. The key is written every frame while
+        // any flag is true.
+        if (level1 == true)
+        {
+            PlayerPrefs.SetInt(playerprefs, 0);
+        }
+        if (level2 == true)
+        {
+            PlayerPrefs.SetInt(playerprefs, 1);
+        }
+
+        if (level3 == true)
+        {
+            PlayerPrefs.SetInt(playerprefs, 2);
+        }
+        if (level4 == true)
+        {
+            PlayerPrefs.SetInt(playerprefs, 3);
+        }
+
+        // Each default equals its compared value, so an absent key passes every check. The last
+        // check leaves theNPC to theNPC3 all active.
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 0)
+        {
+            theNPC.SetActive(true);
+            theNPC1.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+
+        if (PlayerPrefs.GetInt(playerprefs, 1) == 1)
+        {
+            theNPC1.SetActive(true);
+            theNPC.SetActive(true);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+
+        if (PlayerPrefs.GetInt(playerprefs, 2) == 2)
+        {
+            theNPC2.SetActive(true);
+            theNPC.SetActive(true);
+            theNPC1.SetActive(true);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+        if (PlayerPrefs.GetInt(playerprefs, 3) == 3)
+        {
+            theNPC3.SetActive(true);
+            theNPC.SetActive(true);
+            theNPC1.SetActive(true);
+            theNPC2.SetActive(true);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+    }
+    /// <summary>
+    /// These store 0 to 3 under the configured key. The objects switch on the following Update.
+    /// </summary>
+    public void Save1Set1()
+    {
+        PlayerPrefs.SetInt(playerprefs, 0);
+    }
+    public void Save1Set2()
+    {
+        PlayerPrefs.SetInt(playerprefs, 1);
+    }
+
+    public void Save1Set3()
+    {
+        PlayerPrefs.SetInt(playerprefs, 2);
+    }
+    public void Save1Set4()
+    {
+        PlayerPrefs.SetInt(playerprefs, 3);
+    }
+}

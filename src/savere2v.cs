@@ -1,0 +1,71 @@
+using UnityEngine;
+
+/// <summary>
+/// Same two-state toggle as savere2, kept under its own key "re2savevvv" so the two stay
+/// independent.
+/// </summary>
+public class savere2v : MonoBehaviour
+{
+    public bool level1;
+    public bool level2;
+    public bool level3;
+    public bool level4;
+    public bool level5;
+    public bool level6;
+    public bool level7;
+    public bool level8;
+    public bool level9;
+    public GameObject theNPC;
+    public GameObject theNPC1;
+    public GameObject theNPC2;
+    public GameObject theNPC3;
+    public GameObject theNPC4;
+    public GameObject theNPC5;
+    public GameObject theNPC6;
+
+    void Update()
+    {
+
+        // level2 is written after level1, so it wins when both are true. The key is rewritten
+        // every frame.
+        if (level1 == true)
+        {
+            PlayerPrefs.SetInt("re2savevvv", 0);
+        }
+        if (level2 == true)
+        {
+            PlayerPrefs.SetInt("re2savevvv", 1);
+        }
+
+        // With the key absent, both checks pass. The later one runs last, so theNPC1 is what
+        // shows.
+        if (PlayerPrefs.GetInt("re2savevvv", 0) == 0)
+        {
+            theNPC.SetActive(true);
+            theNPC1.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+
+        if (PlayerPrefs.GetInt("re2savevvv", 1) == 1)
+        {
+            theNPC1.SetActive(true);
+            theNPC.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+    }
+    /// <summary>
+    /// Stores 1. The visible object changes on the next Update.
+    /// </summary>
+    public void ey1Set2()
+    {
+        PlayerPrefs.SetInt("re2savevvv", 1);
+    }
+}

@@ -1,0 +1,63 @@
+using UnityEngine;
+
+/// <summary>
+/// Two-state toggle under "selectsaver". Only the flags or other holders of the key change it.
+/// </summary>
+public class saveselect : MonoBehaviour
+{
+    public bool level1;
+    public bool level2;
+    public bool level3;
+    public bool level4;
+    public bool level5;
+    public bool level6;
+    public bool level7;
+    public bool level8;
+    public bool level9;
+    public GameObject theNPC;
+    public GameObject theNPC1;
+    public GameObject theNPC2;
+    public GameObject theNPC3;
+    public GameObject theNPC4;
+    public GameObject theNPC5;
+    public GameObject theNPC6;
+
+    void Update()
+    {
+
+        // If both flags are true, level2 is applied last and 1 is stored. The key is rewritten
+        // every frame.
+        if (level1 == true)
+        {
+            PlayerPrefs.SetInt("selectsaver", 0);
+        }
+        if (level2 == true)
+        {
+            PlayerPrefs.SetInt("selectsaver", 1);
+        }
+
+        // When the key is absent, both checks pass through their defaults. The second check runs
+        // last, so theNPC1 ends up shown.
+        if (PlayerPrefs.GetInt("selectsaver", 0) == 0)
+        {
+            theNPC.SetActive(true);
+            theNPC1.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+
+        if (PlayerPrefs.GetInt("selectsaver", 1) == 1)
+        {
+            theNPC1.SetActive(true);
+            theNPC.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+    }
+}

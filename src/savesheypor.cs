@@ -1,0 +1,70 @@
+using UnityEngine;
+
+/// <summary>
+/// Two-state toggle under "savesheypor": 0 shows theNPC, 1 shows theNPC1.
+/// </summary>
+public class savesheypor : MonoBehaviour
+{
+    public bool level1;
+    public bool level2;
+    public bool level3;
+    public bool level4;
+    public bool level5;
+    public bool level6;
+    public bool level7;
+    public bool level8;
+    public bool level9;
+    public GameObject theNPC;
+    public GameObject theNPC1;
+    public GameObject theNPC2;
+    public GameObject theNPC3;
+    public GameObject theNPC4;
+    public GameObject theNPC5;
+    public GameObject theNPC6;
+
+    void Update()
+    {
+
+        // level2 overrides level1 in the same frame. The key is rewritten every frame while a flag
+        // holds.
+        if (level1 == true)
+        {
+            PlayerPrefs.SetInt("savesheypor", 0);
+        }
+        if (level2 == true)
+        {
+            PlayerPrefs.SetInt("savesheypor", 1);
+        }
+
+        // An absent key satisfies both checks because the defaults equal the compared values. The
+        // later check leaves theNPC1 active.
+        if (PlayerPrefs.GetInt("savesheypor", 0) == 0)
+        {
+            theNPC.SetActive(true);
+            theNPC1.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+
+        if (PlayerPrefs.GetInt("savesheypor", 1) == 1)
+        {
+            theNPC1.SetActive(true);
+            theNPC.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC5.SetActive(false);
+            theNPC6.SetActive(false);
+        }
+    }
+    /// <summary>
+    /// Stores 1. The visible object updates next frame.
+    /// </summary>
+    public void ey1Set2()
+    {
+        PlayerPrefs.SetInt("savesheypor", 1);
+    }
+}

@@ -1,0 +1,120 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// A countdown (600 s by default) that keeps running while the app is closed, using a timestamp
+/// under "LastExitTimeeee3". Each timer class needs its own key.
+/// </summary>
+public class timerc3 : MonoBehaviour
+{
+    public float countdownDuration = 600f;
+     public Text countdownText;
+    public GameObject theNPC;
+    public string name;
+    private float timeLeft;
+    private System.DateTime lastExitTime;
+
+    void Start()
+    {
+        
+        // بررسی وجود مقدار ذخیره شده زمان آخرین خروج
+        if (PlayerPrefs.HasKey("LastExitTimeeee3"))
+        {
+            string lastExitTimeString = PlayerPrefs.GetString("LastExitTimeeee3");
+            // ToString and Parse both use the current culture. A stored string that fails to parse
+            // under it throws here.
+            lastExitTime = System.DateTime.Parse(lastExitTimeString);
+        }
+        else
+        {
+            lastExitTime = System.DateTime.Now;
+            SaveLastExitTime();
+        }
+
+        // محاسبه زمان باقی‌مانده
+         CalculateTimeLeft();
+        StartCountdown();
+    }
+
+     private void StartCountdown()
+    {
+        UpdateCountdownText();
+        // It is invoked by method name, so renaming UpdateTimer silently stops the countdown.
+        InvokeRepeating("UpdateTimer", 1f, 1f);
+    }
+
+    // بروزرسانی متن شمارش معکوس
+    private void UpdateCountdownText()
+    {
+        // 450 s left shows as 07:30.
+        int minutes = Mathf.FloorToInt(timeLeft / 60f);
+        int seconds = Mathf.FloorToInt(timeLeft % 60f);
+
+        countdownText.text = string.Format("{0:00}:{1:00}", minutes, seconds);
+    }
+
+    // بروز رسانی زمان باقی‌مانده هرثانیه
+    private void UpdateTimer()
+    {
+        timeLeft--;
+        UpdateCountdownText();
+
+        if (timeLeft <= 0f)
+        {
+            Debug.Log("شمارش معکوس به پایان رسید.");
+            theNPC.GetComponent<Animator>().Play(name);
+            CancelInvoke("UpdateTimer");
+        }
+    }
+
+    // محاسبه زمان باقی‌مانده شمارش معکوس
+    private void CalculateTimeLeft()
+    {
+        // Only Start assigns lastExitTime, while SaveLastExitTime writes PlayerPrefs alone. On
+        // resume, elapsed time therefore counts from the value loaded at Start.
+        System.TimeSpan elapsedTime = System.DateTime.Now - lastExitTime;
+        float elapsedSeconds = (float)elapsedTime.TotalSeconds;
+
+        timeLeft = countdownDuration - elapsedSeconds;
+
+        // Clamped so a long absence shows 00:00.
+        if (timeLeft < 0f)
+        {
+            timeLeft = 0f;
+        }
+    }
+
+    // ذخیره زمان آخرین خروج از حالت فعال
+    private void SaveLastExitTime()
+    {
+        string currentTime = System.DateTime.Now.ToString();
+        PlayerPrefs.SetString("LastExitTimeeee3", currentTime);
+        PlayerPrefs.Save();
+    }
+
+    // ذخیره زمان خروج در هنگام خروج از بازی
+    private void OnApplicationPause(bool pauseStatus)
+    {
+        if (pauseStatus)
+        {
+            SaveLastExitTime();
+        }
+        else
+        {
+            CalculateTimeLeft();
+        }
+    }
+
+    // ذخیره زمان خروج هنگام بستن بازی یا خروج از فوکوس برنامه
+    private void OnApplicationFocus(bool focusStatus)
+    {
+        if (focusStatus)
+        {
+            CalculateTimeLeft();
+        }
+        else
+        {
+            SaveLastExitTime();
+        }
+    }
+}

@@ -1,0 +1,104 @@
+using UnityEngine;
+using System;
+
+/// <summary>
+/// Turns on objects depending on the device's local hour. It only ever activates objects and never
+/// turns them off.
+/// </summary>
+public class zaman : MonoBehaviour
+{
+
+    public GameObject h1, h2, h3;
+    /// <summary>
+    /// Hours are 0–23. Fields left unset default to 0, so at midnight every one of their checks
+    /// matches.
+    /// </summary>
+    public int h10;
+    public int h20;
+    public int h30;
+    public int h40;
+    public int h50;
+    public int h60;
+    public int h70;
+    public int h80;
+    public int h90;
+
+    void Update()
+    {
+
+
+        int currentHour = DateTime.Now.Hour;
+
+
+
+        if (currentHour == h10)
+        {
+            h1.SetActive(true);
+
+        }
+
+        if (currentHour == h20)
+        {
+            h3.SetActive(true);
+
+        }
+
+        if (currentHour == h30)
+        {
+            h3.SetActive(true);
+
+        }
+
+
+        if (currentHour == h40)
+        {
+            h1.SetActive(true);
+
+        }
+
+        if (currentHour == h50)
+        {
+            h3.SetActive(true);
+
+        }
+
+
+        if (currentHour == h60)
+        {
+            h3.SetActive(true);
+
+        }
+
+        if (currentHour == h70)
+        {
+            h1.SetActive(true);
+
+        }
+
+
+        if (currentHour == h80)
+        {
+            h3.SetActive(true);
+
+        }
+
+        // The else below belongs only to this check. As a result, h2 turns on in every hour except
+        // h90, including hours that already turned on h1 or h3.
+        if (currentHour == h90)
+        {
+            h1.SetActive(true);
+
+        }
+
+
+
+
+
+        else
+        {
+
+            h2.SetActive(true);
+
+        }
+    }
+}
