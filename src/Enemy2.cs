@@ -20,10 +20,10 @@ public class Enemy2 : MonoBehaviour
         }
 
         // GameOver is called but the frame goes on, so the enemy still turns and may still move.
-        Vector3 toPlayer = SpaceShooterGameManager.I.PlayerPosition - transform.position;
+        Vector3 toPlayer = TwinStickGameManager.I.PlayerPosition - transform.position;
         if (toPlayer.magnitude < 1.2f)
         {
-            SpaceShooterGameManager.I.GameOver();
+            TwinStickGameManager.I.GameOver();
         }
 
         // Atan2(x, z) gives the yaw from +Z toward +X. For example, toPlayer (1, 0, 1) gives 45°.

@@ -1,0 +1,44 @@
+using UnityEngine;
+using UnityStandIn;
+using Xunit;
+
+// J04 wallets and counters, J05 XP and levels.
+public class ProgressTests
+{
+    [Fact]
+    public void WalletAddsSpendsWhenAffordableAndKeepsTheBalance()
+    {
+        Scene.Boot();
+        var wallet = Scene.Add<shopemoji>(w => w.truee = "bought");
+        Host.Frame();
+
+        wallet.Addseke(30);
+        wallet.buyy(20);
+        wallet.buyy(20);
+        Host.Frame();
+
+        Assert.Equal("10", wallet.coinText.text);
+        Assert.Equal(new[] { "bought" }, wallet.buy.GetComponent<Animator>().played);
+        Host.Quit();
+        Host.Boot("Main");
+        Assert.Equal(10, PlayerPrefs.GetInt("emojishop", 0));
+    }
+
+    [Fact]
+    public void ExperienceRaisesTheLevelAndUnlocksItsObjects()
+    {
+        Scene.Boot();
+        var stats = Scene.Add<PlayerStats>(s => { s.a3.SetActive(false); s.a4.SetActive(false); });
+        Host.Frame();
+
+        stats.AddExperience(250);
+        Host.Frame();
+
+        Assert.Equal(3, PlayerPrefs.GetInt("Level", 0));
+        Assert.Equal(50, PlayerPrefs.GetInt("Experience", 0));
+        Assert.Equal("3", stats.levelText.text);
+        Assert.Equal(new[] { "Lev", "Lev" }, stats.theNPC.GetComponent<Animator>().played);
+        Assert.True(stats.a3.activeSelf);
+        Assert.False(stats.a4.activeSelf);
+    }
+}
