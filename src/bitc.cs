@@ -86,6 +86,7 @@ public class bitc : MonoBehaviour
                 // Every buy resets the entry price to the current price, so profit/loss refers to
                 // the latest purchase, not an average cost.
                 PlayerPrefs.SetFloat("initialBitcoinPrice", currentBitcoinPrice);
+                initialBitcoinPrice = currentBitcoinPrice;
                 PlayerPrefs.Save();
                 buy.GetComponent<Animator>().Play(truee);
                 UpdateCoinText();

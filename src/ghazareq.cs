@@ -2,8 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Shows a warning object while health is at or below reqadd. Health here is only the inspector
-/// value and is never loaded from storage.
+/// Shows a warning object while health is at or below reqadd. Health is loaded once at start from
+/// the player's saved "PlayerHealthb"; the inspector value stands when none is saved.
 /// </summary>
 public class ghazareq : MonoBehaviour
 {
@@ -21,6 +21,8 @@ public class ghazareq : MonoBehaviour
 
     void Start()
     {
+        health = PlayerPrefs.GetFloat(playerHealthKey, health);
+
         // به روز رسانی UI سلامت
 
         UpdateHealthUI();

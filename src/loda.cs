@@ -93,6 +93,17 @@ public class loda : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
+
+        if (PlayerPrefs.GetInt("da", 5) == 5)
+        {
+            theNPC5.SetActive(true);
+            theNPC.SetActive(false);
+            theNPC1.SetActive(false);
+            theNPC2.SetActive(false);
+            theNPC3.SetActive(false);
+            theNPC4.SetActive(false);
+            theNPC6.SetActive(false);
+        }
     }
 
 }

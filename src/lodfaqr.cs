@@ -2,8 +2,8 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 /// <summary>
-/// Picks the visible object once at start from the saved "faq" stage; later changes show only after
-/// a reload.
+/// Picks the visible object every frame from the saved "faq" stage, so a stage saved during play
+/// shows at once.
 /// </summary>
 public class lodfaqr : MonoBehaviour
 {
@@ -35,7 +35,7 @@ public class lodfaqr : MonoBehaviour
     }
 
 
-    private void Start()
+    private void Update()
     {
         // The checks run in order, so the last one that matches decides which object stays active.
         if (PlayerPrefs.GetInt("faq", 0) == 0)

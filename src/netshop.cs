@@ -26,8 +26,8 @@ public class netshop : MonoBehaviour
 
     public void BuyItem()
     {
-        // The balance must be at least the cost. On success only the count changes, and the
-        // failure case is the only one that plays an animation.
+        // The balance must be at least the cost. Success plays namefortrue on npctrue, failure
+        // plays nameforfalse on npcfalse.
         if (coinCount >= cost)
         {
             coinCount -= cost; // کوین های کاربر باید از خریدی که می کنه بیشتر باشن
@@ -35,6 +35,7 @@ public class netshop : MonoBehaviour
             PlayerPrefs.Save();
             UpdateCoinText();
             Debug.Log("آیتم خریداری شد!");
+            npctrue.GetComponent<Animator>().Play(namefortrue);
         }
         else
         {

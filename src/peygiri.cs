@@ -48,6 +48,8 @@ public class peygiri : MonoBehaviour
 
             }
         }
+
+        SaveLastLoginTime();
     }
 
     // تابع برای خرید آیتم و افزایش یا کاهش امتیاز
@@ -87,8 +89,7 @@ public class peygiri : MonoBehaviour
     // ذخیره زمان آخرین ورود به بازی
     public void SaveLastLoginTime()
     {
-        // The stored time is only refreshed when this is called from outside. Start does not call
-        // it here, so the same bonus can repeat on every launch.
+        // Start calls this on every launch, so the next bonus counts from this login.
         string currentTime = DateTime.Now.ToString();
         PlayerPrefs.SetString(lastLoginTimeKey, currentTime);
         PlayerPrefs.Save();

@@ -37,7 +37,7 @@ public class randfal : MonoBehaviour
 
         if (randNum == 5)
         {
-            i4.SetActive(true);
+            i5.SetActive(true);
         }
 
         if (randNum == 6)

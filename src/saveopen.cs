@@ -51,8 +51,8 @@ public class saveopen : MonoBehaviour
         {
             PlayerPrefs.SetInt("ope", 4);
         }
-        // The checks below cover the values 0 to 3 and show theNPC to theNPC3. With no saved key
-        // all four match and theNPC3 is left shown. Any other stored value leaves every object as
+        // The checks below cover the values 0 to 4 and show theNPC to theNPC4. With no saved key
+        // all five match and theNPC4 is left shown. Any other stored value leaves every object as
         // it was.
         if (PlayerPrefs.GetInt("ope", 0) == 0)
         {
@@ -91,6 +91,16 @@ public class saveopen : MonoBehaviour
             this.theNPC1.SetActive(false);
             this.theNPC2.SetActive(false);
             this.theNPC4.SetActive(false);
+            this.theNPC5.SetActive(false);
+            this.theNPC6.SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("ope", 4) == 4)
+        {
+            this.theNPC4.SetActive(true);
+            this.theNPC.SetActive(false);
+            this.theNPC1.SetActive(false);
+            this.theNPC2.SetActive(false);
+            this.theNPC3.SetActive(false);
             this.theNPC5.SetActive(false);
             this.theNPC6.SetActive(false);
         }

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Shares the key "roozandshab" with saveroozb. Unlike that class, this one applies the stored
-/// value to the objects only once, in Start.
+/// Shares the key "roozandshab" with saveroozb and, like that class, applies the stored value to
+/// the objects every frame.
 /// </summary>
 public class saverooz : MonoBehaviour
 {
@@ -26,8 +26,6 @@ public class saverooz : MonoBehaviour
     void Update()
     {
 
-        // Flags ticked during play change the stored value, but the objects shown do not change
-        // until Start runs again on some object with this component.
         if (level1)
         {
             PlayerPrefs.SetInt("roozandshab", 0);
@@ -37,13 +35,7 @@ public class saverooz : MonoBehaviour
         {
             PlayerPrefs.SetInt("roozandshab", 1);
         }
-    }
-  
-    /// <summary>
-    /// This runs once, before the first Update, so it uses the value stored at that moment.
-    /// </summary>
-    void Start()
-    {
+
         if (PlayerPrefs.GetInt("roozandshab", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -65,5 +57,9 @@ public class saverooz : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
+    }
+
+    void Start()
+    {
     }
 }

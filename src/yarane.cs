@@ -27,8 +27,7 @@ public class yarane : MonoBehaviour
 
 
 
-        // No timestamp is written here when the key is missing, so no bonus is possible until
-        // SaveLastLoginTime is called.
+        // On a first launch the key is missing: no bonus, and the time is saved below.
         if (PlayerPrefs.HasKey(lastLoginTimeKey))
         {
             string lastLoginTime = PlayerPrefs.GetString(lastLoginTimeKey);
@@ -45,11 +44,10 @@ public class yarane : MonoBehaviour
                 AddCoins(cointoadd);
                 reportText.text = string.Format("{0}", cointoadd);
                 npctrue.GetComponent<Animator>().Play("report");
-                // The timestamp moves only after a grant, so the next window counts from this
-                // bonus.
-                SaveLastLoginTime();
             }
         }
+
+        SaveLastLoginTime();
 }
     
     /// <summary>

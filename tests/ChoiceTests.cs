@@ -44,4 +44,41 @@ public class ChoiceTests
         Host.Frame();
         Assert.Equal("Street", Host.ActiveScene);
     }
+
+    [Fact]
+    public void SaversShowEveryStageTheyWriteAndChoicesMadeDuringPlay()
+    {
+        Scene.Boot();
+        var open = Scene.Add<saveopen>(s => s.level5 = true);
+        var dayNight = Scene.Add<saverooz>(s => s.level1 = true);
+        Host.Frame();
+        Assert.True(open.theNPC4.activeSelf);
+        Assert.False(open.theNPC3.activeSelf);
+        Assert.True(dayNight.theNPC.activeSelf);
+
+        dayNight.level2 = true;
+        Host.Frame();
+        Assert.True(dayNight.theNPC1.activeSelf);
+        Assert.False(dayNight.theNPC.activeSelf);
+    }
+
+    [Fact]
+    public void LoadersFollowTheirWriterDuringPlayOverItsWholeRange()
+    {
+        Scene.Boot();
+        PlayerPrefs.SetInt("faq", 0);
+        var faq = Scene.Add<lodfaqr>();
+        var daWriter = Scene.Add<saveda>(s => s.level6 = true);
+        var da = Scene.Add<loda>();
+        Host.Frame();
+        Host.Frame();
+        Assert.True(da.theNPC5.activeSelf);
+        Assert.False(da.theNPC4.activeSelf);
+
+        Scene.Add<savefaqr>(s => s.level3 = true);
+        Host.Frame();
+        Host.Frame();
+        Assert.True(faq.theNPC2.activeSelf);
+        Assert.False(faq.theNPC.activeSelf);
+    }
 }

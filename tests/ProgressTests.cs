@@ -41,4 +41,19 @@ public class ProgressTests
         Assert.True(stats.a3.activeSelf);
         Assert.False(stats.a4.activeSelf);
     }
+
+    [Fact]
+    public void ShopPlaysItsAnimationOnEitherOutcome()
+    {
+        Scene.Boot();
+        var shop = Scene.Add<netshop>(s => { s.namefortrue = "yes"; s.nameforfalse = "no"; s.cost = 10; });
+        PlayerPrefs.SetInt("CoinCount", 15);
+        Host.Frame();
+
+        shop.BuyItem();
+        shop.BuyItem();
+        Assert.Equal(new[] { "yes" }, shop.npctrue.GetComponent<Animator>().played);
+        Assert.Equal(new[] { "no" }, shop.npcfalse.GetComponent<Animator>().played);
+        Assert.Equal(5, PlayerPrefs.GetInt("CoinCount", 0));
+    }
 }
