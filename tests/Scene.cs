@@ -49,9 +49,11 @@ static class Scene
         return script;
     }
 
-    public static GameObject Get(object script, string field) =>
-        (GameObject)script.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(script);
+    /// <summary>A private Inspector field, as the scene holds it.</summary>
+    public static T Get<T>(object script, string field) => (T)Field(script, field).GetValue(script);
 
-    /// <summary>The states played on the Animator of the object in that field.</summary>
-    public static Animator Anim(object script, string field) => Get(script, field).GetComponent<Animator>();
+    public static void Set(object script, string field, object value) => Field(script, field).SetValue(script, value);
+
+    static FieldInfo Field(object script, string field) =>
+        script.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 }
