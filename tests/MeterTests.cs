@@ -16,4 +16,24 @@ public class MeterTests
         Assert.Equal("3", warning.healthText.text);
         Assert.True(warning.req.activeSelf);
     }
+
+    [Fact]
+    public void HungerDrainsEatsOnEAndIsSavedWhenDestroyed()
+    {
+        Scene.Boot();
+        PlayerPrefs.SetFloat("PlayerHealthb", 4f);
+        var hunger = Scene.Add<ghaza>(g => { g.speed = 10f; g.reqqq = 10; });
+        Host.Frame(0.1f);
+        Assert.Equal("3", hunger.healthText.text);
+        Assert.True(hunger.req.activeSelf);
+
+        Host.Press(KeyCode.E);
+        Host.Frame(0.1f);
+        Assert.Equal("22", hunger.healthText.text);
+        Assert.False(hunger.req2.activeSelf);
+
+        Object.Destroy(hunger.gameObject);
+        Host.Frame(0.1f);
+        Assert.Equal(21f, PlayerPrefs.GetFloat("PlayerHealthb"), 0);
+    }
 }

@@ -56,4 +56,22 @@ public class ProgressTests
         Assert.Equal(new[] { "no" }, shop.npcfalse.GetComponent<Animator>().played);
         Assert.Equal(5, PlayerPrefs.GetInt("CoinCount", 0));
     }
+
+    [Fact]
+    public void BattleHitPointsFallToAWin()
+    {
+        Scene.Boot();
+        var enemy = Scene.Add<hp>();
+        Host.Frame();
+        enemy.randomhpenemysabz();
+        Host.Frame();
+        int left = int.Parse(enemy.coinText.text);
+        Assert.InRange(left, 82, 88);
+
+        enemy.usecard(left);
+        Host.Frame();
+        Assert.Equal("0", enemy.coinText.text);
+        Assert.Equal(new[] { "win" }, enemy.buy.GetComponent<Animator>().played);
+        Assert.Equal(new[] { "win" }, enemy.a1.GetComponent<Animator>().triggers);
+    }
 }

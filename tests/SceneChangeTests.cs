@@ -26,4 +26,32 @@ public class SceneChangeTests
         Scene.Add<menuButtons>().exitGame();
         Assert.True(Host.HasQuit);
     }
+
+    [Fact]
+    public void SplashAndTriggerZoneLoadTheirScenes()
+    {
+        Scene.Boot();
+        Host.AddScene("Menu");
+        Scene.Add<lo1>();
+        Host.Frame(0.5f);
+        Assert.Equal("Main", Host.ActiveScene);
+        Host.RunFrames(3, 0.5f);
+        Assert.Equal("Menu", Host.ActiveScene);
+
+        for (int i = Host.BuildScenes.Count; i <= 36; i++) Host.AddScene("Scene" + i);
+        var zone = Scene.Add<lod36>().gameObject.AddComponent<Collider>();
+        Host.TriggerEnter(zone, new GameObject("Ball").AddComponent<Collider>());
+        Host.Frame();
+        Assert.Equal("Scene36", Host.ActiveScene);
+    }
+
+    [Fact]
+    public void LinkButtonOpensTheStorePage()
+    {
+        Scene.Boot();
+        Scene.Add<vip>().OpenURL();
+        Scene.Add<linkshow>(l => l.link = "https://t.me/example_channel").OpenURL();
+
+        Assert.Equal(new[] { "myket://details?id=com.galdatra.pokerabadvip", "https://t.me/example_channel" }, Host.OpenedUrls);
+    }
 }

@@ -56,7 +56,6 @@ namespace UnityEngine
                 float f => "f:" + f.ToString("R", CultureInfo.InvariantCulture),
                 _ => "s:" + p.Value
             });
-            Directory.CreateDirectory(Application.persistentDataPath);
             File.WriteAllText(FilePath, JsonSerializer.Serialize(file));
         }
 
@@ -126,8 +125,9 @@ namespace UnityEngine
 
         public static string identifier => Environment.GetEnvironmentVariable("UNITY_IDENTIFIER") ?? "com.DefaultCompany.Game";
 
-        public static string persistentDataPath => Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH")
-            ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "unity3d", identifier);
+        /// <summary>The folder exists, as the engine makes it at start.</summary>
+        public static string persistentDataPath => Directory.CreateDirectory(Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH")
+            ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "unity3d", identifier)).FullName;
 
         public static void OpenURL(string url)
         {

@@ -1,0 +1,59 @@
+using System;
+using UnityEngine;
+using UnityStandIn;
+using Xunit;
+
+// J23 countdown that runs while the app is away, J24 hour-of-day switcher, J25 days since start.
+// The scripts read the wall clock, so the tests write the stored times an earlier run would have.
+public class TimeTests
+{
+    [Fact]
+    public void CountdownSubtractsTheTimeAwayAndRingsOnce()
+    {
+        Scene.Boot();
+        PlayerPrefs.SetString("LastExitTimeeee", DateTime.Now.AddSeconds(-250).ToString());
+        var timer = Scene.Add<timerc>(t => { t.countdownDuration = 252; t.name = "ring"; });
+        Host.Frame();
+        Assert.StartsWith("00:0", timer.countdownText.text);
+
+        Host.RunFrames(12, 0.5f);
+        Assert.Equal(new[] { "ring" }, timer.theNPC.GetComponent<Animator>().played);
+
+        Host.ApplicationPause(true);
+        Assert.True(DateTime.Now - DateTime.Parse(PlayerPrefs.GetString("LastExitTimeeee")) < TimeSpan.FromSeconds(2));
+    }
+
+    [Fact]
+    public void HourSwitcherShowsTheObjectsOfTheCurrentHour()
+    {
+        Scene.Boot();
+        int now = DateTime.Now.Hour, other = (now + 1) % 24;
+        var clock = Scene.Add<zaman>(z =>
+        {
+            (z.h20, z.h30, z.h40, z.h50, z.h60, z.h70, z.h80, z.h90) = (other, other, other, other, other, other, other, other);
+            z.h10 = now;
+            z.h1.SetActive(false); z.h2.SetActive(false); z.h3.SetActive(false);
+        });
+        Host.Frame();
+
+        Assert.True(clock.h1.activeSelf);
+        Assert.True(clock.h2.activeSelf);
+        Assert.False(clock.h3.activeSelf);
+    }
+
+    [Fact]
+    public void TrackerCountsWholeDaysAndAnimatesOncePerDay()
+    {
+        Scene.Boot();
+        PlayerPrefs.SetString("StartDate", DateTime.Now.AddDays(-3).AddHours(-1).ToString());
+        var tracker = Scene.Add<CleanDaysTracker>();
+        Host.Frame();
+        Assert.Equal("Days Clean: 3", tracker.daysCleanText.text);
+        Assert.StartsWith("Savings:\nProtein: 525 mg", tracker.savingsText.text);
+        Assert.Equal(new[] { "testf" }, tracker.dailyAnimator.played);
+
+        tracker.ResetStartDate();
+        Assert.Equal("Days Clean: 0", tracker.daysCleanText.text);
+        Assert.Single(tracker.dailyAnimator.played);
+    }
+}
