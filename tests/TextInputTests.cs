@@ -27,4 +27,33 @@ public class TextInputTests
         Assert.Equal("wrong code", codes.chatOutput.text);
         Assert.Single(codes.theNPC2.GetComponent<Animator>().played);
     }
+
+    [Fact]
+    public void InputIsComparedWithTheWholeFile()
+    {
+        Scene.Boot();
+        string file = System.IO.Path.Combine(Application.persistentDataPath, "key.txt");
+        System.IO.File.WriteAllText(file, "open sesame");
+        var check = Scene.Add<texturl>(t => t.filePath = file);
+
+        check.userInputField.text = "open sesame";
+        check.CompareText();
+        check.userInputField.text = "open";
+        check.CompareText();
+        Assert.Equal(new[] { "متن فایل با متن ورودی کاربر یکسان است.", "متن فایل با متن ورودی کاربر متفاوت" }, Host.Log);
+    }
+
+    [Fact]
+    public void PhoneNumberIsFormattedAsItIsTyped()
+    {
+        Scene.Boot();
+        var field = new GameObject("Phone").AddComponent<TMP_InputField>();
+        field.inputValidator = ScriptableObject.CreateInstance<TMP_PhoneNumberValidator>();
+        Host.Type(field, "555");
+        Assert.Equal("(555) ", field.text);
+
+        Host.Type(field, "1234x567");
+        Assert.Equal("(555) 123-4567", field.text);
+        Assert.Equal(14, field.caretPosition);
+    }
 }

@@ -57,6 +57,8 @@ namespace UnityStandIn
             HasQuit = false;
             Time.time = fixedTime = 0;
             Time.timeScale = 1;
+            SetScreen(1080, 1920);
+            Application.platform = RuntimePlatform.LinuxPlayer;
             PlayerPrefs.Reload();
             AddScene(firstScene);
             ActiveScene = firstScene;

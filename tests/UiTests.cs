@@ -1,0 +1,61 @@
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityStandIn;
+using Xunit;
+
+// J42 memory cards, J47 exclusive toggle pair.
+public class UiTests
+{
+    static Sprite Picture() => Sprite.Create(new Texture2D(4, 4), new Rect(0, 0, 4, 4), new Vector2(0.5f, 0.5f));
+
+    [Fact]
+    public void TwoCardsFlipAndTurnBackAfterASecond()
+    {
+        Scene.Boot();
+        Sprite back = Picture();
+        Sprite[] fronts = { Picture(), Picture(), Picture() };
+        var game = Scene.Add<MemoryGame>(g =>
+        {
+            g.cards = Enumerable.Range(0, 3).Select(i => new GameObject("Card" + i).AddComponent<Image>().gameObject.AddComponent<Button>()).ToArray();
+            g.cardFrontSprites = fronts;
+            g.cardBackSprite = back;
+        });
+        game.OnCardClicked(0);
+        game.OnCardClicked(0);
+        Assert.Equal(fronts[0], game.cards[0].image.sprite);
+        Assert.Null(game.cards[1].image.sprite);
+
+        game.OnCardClicked(2);
+        Assert.Equal(fronts[2], game.cards[2].image.sprite);
+        Host.Frame(0.5f);
+        Assert.Equal(fronts[2], game.cards[2].image.sprite);
+        Host.RunFrames(2, 0.5f);
+        Assert.Equal(back, game.cards[0].image.sprite);
+        Assert.Equal(back, game.cards[2].image.sprite);
+    }
+
+    [Fact]
+    public void TogglesStayExclusive()
+    {
+        Scene.Boot();
+        var pair = Scene.Add<toggle>();
+        Host.Wire(pair.toggle1.onValueChanged, pair.OnToggleValueChanged);
+        Host.Wire(pair.toggle2.onValueChanged, pair.t2);
+        pair.toggle1.isOn = true;
+        Host.Frame();
+        Assert.False(pair.toggle2.isOn);
+
+        pair.toggle2.isOn = true;
+        Assert.False(pair.toggle1.isOn);
+        pair.toggle1.isOn = true;
+        Host.Frame();
+        Assert.True(pair.toggle1.isOn);
+        Assert.False(pair.toggle2.isOn);
+
+        pair.upp();
+        Host.Frame();
+        Assert.True(pair.toggle2.isOn);
+        Assert.False(pair.toggle1.isOn);
+    }
+}
