@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// J31 snap to target, J32 self-moving object with a timed destroy, J33 slow motion, J35 constant
+// J30 bike controller, J31 snap to target, J32 self-moving object with a timed destroy, J33 slow motion, J35 constant
 // velocity, J36 time to live, J37 follow camera.
 public class MotionTests
 {
@@ -75,5 +75,22 @@ public class MotionTests
         Assert.Equal("(10.00, 20.00, -10.00)", camera.transform.position.ToString());
         Vector3 view = camera.transform.forward;
         Assert.Equal("(0.00, -0.89, 0.45)", view.ToString());
+    }
+
+    [Fact]
+    public void BikeSpeedsUpAndStopsAtTheBoundaryItTouches()
+    {
+        Scene.Boot();
+        var bike = Scene.Add<MotorcycleController>(m => m.motorcycleObject.AddComponent<Rigidbody>());
+        Rigidbody body = bike.motorcycleObject.GetComponent<Rigidbody>();
+        Host.Frame();
+        bike.OnRightButtonPressed();
+        Host.RunFrames(4, 0.25f);
+        Assert.Equal(2f, body.velocity.x, 3);
+
+        var wall = new GameObject("Wall") { tag = "RightBoundary" }.AddComponent<Collider>();
+        Host.TriggerEnter(bike.gameObject.AddComponent<Collider>(), wall);
+        Host.RunFrames(4, 0.25f);
+        Assert.Equal(0f, body.velocity.x, 3);
     }
 }

@@ -1,5 +1,5 @@
 // The host loop of the Unity stand-in: it plays the engine's part around the game's scripts. One
-// call of Frame runs one frame: pending scene load, Start, FixedUpdate, Update, invokes,
+// call of Frame runs one frame: pending scene load, Start, one FixedUpdate, Update, invokes,
 // coroutines, then the destroys that are due. The host also sends input, triggers, app pause and
 // focus, and reads back what the scripts did (log, opened links, vibrations, the active scene).
 using System;
@@ -38,7 +38,6 @@ namespace UnityStandIn
         static readonly List<Invocation> invokes = new List<Invocation>();
         static readonly Dictionary<Object, float> destroyAt = new Dictionary<Object, float>();
         static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
-        static float fixedTime;
 
         /// <summary>Starts the game afresh: no objects, the given first scene, the saved PlayerPrefs read back.</summary>
         public static void Boot(string firstScene)
@@ -55,7 +54,7 @@ namespace UnityStandIn
             pendingScene = null;
             Vibrations = FrameCount = 0;
             HasQuit = false;
-            Time.time = fixedTime = 0;
+            Time.time = 0;
             Time.timeScale = 1;
             SetScreen(1080, 1920);
             Application.platform = RuntimePlatform.LinuxPlayer;
@@ -86,12 +85,7 @@ namespace UnityStandIn
                 b.started = true;
                 if (Send(b, "Start") is IEnumerator routine) StartCoroutine((MonoBehaviour)b, routine);
             }
-            for (; fixedTime + Time.fixedDeltaTime <= Time.time; fixedTime += Time.fixedDeltaTime)
-            {
-                Time.inFixedStep = true;
-                SendAll(live, "FixedUpdate");
-                Time.inFixedStep = false;
-            }
+            SendAll(live, "FixedUpdate");
             SendAll(live, "Update");
             RunInvokes();
             RunCoroutines();

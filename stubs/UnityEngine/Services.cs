@@ -71,12 +71,12 @@ namespace UnityEngine
 
     public static class Time
     {
-        static float scaledDelta;
-        internal static bool inFixedStep;
         internal static float time;
 
-        public static float deltaTime { get => inFixedStep ? fixedDeltaTime : scaledDelta; internal set => scaledDelta = value; }
-        public static float fixedDeltaTime => 0.02f;
+        public static float deltaTime { get; internal set; }
+
+        /// <summary>FixedUpdate runs once a frame, so its step is the frame's.</summary>
+        public static float fixedDeltaTime => deltaTime;
         public static float timeScale { get; set; } = 1f;
     }
 
