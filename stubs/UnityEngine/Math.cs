@@ -97,10 +97,10 @@ namespace UnityEngine
 
     public struct Rect
     {
-        public float x { get; set; }
-        public float y { get; set; }
-        public float width { get; set; }
-        public float height { get; set; }
+        public float x { get; }
+        public float y { get; }
+        public float width { get; }
+        public float height { get; }
 
         public Rect(float x, float y, float width, float height)
         {

@@ -15,7 +15,7 @@ namespace UnityEngine.Networking
 
     public class UnityWebRequest
     {
-        public enum Result { InProgress = 0, Success = 1, ConnectionError = 2, ProtocolError = 3, DataProcessingError = 4 }
+        public enum Result { InProgress = 0, Success = 1, ConnectionError = 2, ProtocolError = 3 }
 
         public const string kHttpVerbGET = "GET";
         public const string kHttpVerbHEAD = "HEAD";

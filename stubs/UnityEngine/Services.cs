@@ -86,7 +86,7 @@ namespace UnityEngine
         public static int height { get; internal set; } = 1920;
     }
 
-    public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
+    public enum TouchPhase { Began = 0, Moved = 1, Ended = 3 }
 
     public enum KeyCode { E = 101 }
 
