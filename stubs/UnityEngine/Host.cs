@@ -181,7 +181,7 @@ namespace UnityStandIn
                 else
                 {
                     if (b.awake && b.enabled) Send(b, "OnDisable");
-                    routines.RemoveAll(r => r.owner == b);
+                    routines.RemoveAll(r => ReferenceEquals(r.owner, b));
                 }
             }
             foreach (Transform child in go.transform.children.ToArray())
@@ -275,8 +275,8 @@ namespace UnityStandIn
                 Send(b, "OnDestroy");
             }
             c.destroyed = true;
-            routines.RemoveAll(r => r.owner == c);
-            invokes.RemoveAll(i => i.owner == c);
+            routines.RemoveAll(r => ReferenceEquals(r.owner, c));
+            invokes.RemoveAll(i => ReferenceEquals(i.owner, c));
         }
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator body)
@@ -320,7 +320,7 @@ namespace UnityStandIn
         internal static void InvokeRepeating(MonoBehaviour owner, string method, float time, float rate) =>
             invokes.Add(new Invocation { owner = owner, method = method, next = Time.time + time, rate = rate });
 
-        internal static void CancelInvoke(MonoBehaviour owner, string method) => invokes.RemoveAll(i => i.owner == owner && i.method == method);
+        internal static void CancelInvoke(MonoBehaviour owner, string method) => invokes.RemoveAll(i => ReferenceEquals(i.owner, owner) && i.method == method);
 
         static void RunInvokes()
         {

@@ -24,7 +24,7 @@ namespace UnityEngine
         public static implicit operator bool(Object o) => !Dead(o);
         public static bool operator ==(Object a, Object b) => Dead(a) && Dead(b) || !Dead(a) && !Dead(b) && ReferenceEquals(a, b);
         public static bool operator !=(Object a, Object b) => !(a == b);
-        public override bool Equals(object other) => other is Object o && this == o;
+        public override bool Equals(object other) => ReferenceEquals(this, other);
         public override int GetHashCode() => base.GetHashCode();
 
         public static void Destroy(Object obj) => Host.DestroyLater(obj, 0);
