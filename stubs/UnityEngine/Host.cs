@@ -149,9 +149,9 @@ namespace UnityStandIn
         /// <summary>Unity gives serialized fields their empty values: "", empty arrays, new serializable objects.</summary>
         internal static void InitSerialized(Component c)
         {
-            foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            foreach (FieldInfo f in JsonUtility.Fields(c.GetType()))
             {
-                if (!(f.IsPublic || f.IsDefined(typeof(SerializeField))) || f.GetValue(c) != null || f.IsInitOnly) continue;
+                if (f.GetValue(c) != null || f.IsInitOnly) continue;
                 Type t = f.FieldType;
                 if (t == typeof(string)) f.SetValue(c, "");
                 else if (t.IsArray) f.SetValue(c, Array.CreateInstance(t.GetElementType(), 0));
@@ -366,8 +366,13 @@ namespace UnityStandIn
             Print("[app] quit");
         }
 
-        public static void ApplicationPause(bool paused) => Objects.ToArray().ToList().ForEach(g => SendToActive(g, "OnApplicationPause", paused));
-        public static void ApplicationFocus(bool focused) => Objects.ToArray().ToList().ForEach(g => SendToActive(g, "OnApplicationFocus", focused));
+        public static void ApplicationPause(bool paused) => SendEverywhere("OnApplicationPause", paused);
+        public static void ApplicationFocus(bool focused) => SendEverywhere("OnApplicationFocus", focused);
+
+        static void SendEverywhere(string message, bool value)
+        {
+            foreach (GameObject go in Objects.ToArray()) SendToActive(go, message, value);
+        }
 
         /// <summary>Two colliders start or stop touching, as physics reports it: each side hears of the other.</summary>
         public static void TriggerEnter(Collider a, Collider b)

@@ -15,7 +15,7 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) => Host.Print(message?.ToString());
-        public static void Log(object message, Object context) => Host.Print(message?.ToString());
+        public static void Log(object message, Object context) => Log(message);
         public static void LogWarning(object message) => Host.Print("Warning: " + message);
         public static void LogError(object message) => Host.Print("Error: " + message);
     }
@@ -153,7 +153,7 @@ namespace UnityEngine
     /// <summary>Reads and writes the public and [SerializeField] fields, as Unity does.</summary>
     public static class JsonUtility
     {
-        static IEnumerable<FieldInfo> Fields(Type type) => type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+        internal static IEnumerable<FieldInfo> Fields(Type type) => type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
             .Where(f => f.IsPublic || f.IsDefined(typeof(SerializeField)));
 
         public static string ToJson(object obj) => JsonSerializer.Serialize(Fields(obj.GetType()).ToDictionary(f => f.Name, f => f.GetValue(obj)));
