@@ -36,10 +36,9 @@ public class MemoryGame : MonoBehaviour
         {
             secondCardIndex = cardIndex; // ذخیره ایندکس کارت دوم
             FlipCard(secondCardIndex); // چرخاندن کارت دوم
-            // The reset runs one second later, but firstCardFlipped is cleared right away, so
-            // clicks during that second start a new pair. The pending coroutine then flips back
-            // and clears whatever indices are set by then.
-            StartCoroutine(CheckMatch()); // چک کردن تطابق دو کارت
+            // The reset runs one second later with this pair's own indices, while firstCardFlipped
+            // is cleared right away, so clicks during that second start a new pair.
+            StartCoroutine(CheckMatch(firstCardIndex, secondCardIndex)); // چک کردن تطابق دو کارت
             firstCardFlipped = false; // اطلاعاتی که کارت دوم انتخاب شده
         }
     }
@@ -50,17 +49,13 @@ public class MemoryGame : MonoBehaviour
         cards[cardIndex].image.sprite = cardFrontSprites[cardIndex];
     }
 
-    IEnumerator CheckMatch()
+    IEnumerator CheckMatch(int firstIndex, int secondIndex)
     {
         // انتظار به مدت یک ثانیه
         yield return new WaitForSeconds(1f);
 
         // چرخاندن مجدد کارت ها به وضعیت اولیه
-        cards[firstCardIndex].image.sprite = cardBackSprite;
-        cards[secondCardIndex].image.sprite = cardBackSprite;
-
-        // ریست کردن ایندکس کارت ها برای انتخاب دوباره
-        firstCardIndex = -1;
-        secondCardIndex = -1;
+        cards[firstIndex].image.sprite = cardBackSprite;
+        cards[secondIndex].image.sprite = cardBackSprite;
     }
 }

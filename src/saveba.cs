@@ -18,9 +18,9 @@ public class saveba : MonoBehaviour
     /// </summary>
     public bool level1,level2,level3,level4,level5,level6,level7,level8,level9,level10,level11,level12,level13,level14,level15,level16,level17,level18,level19,level20,level21,level22,level23,level24,level25,level26,level27,level28,level29,level30,level31,level32,level33,level34;
      /// <summary>
-     /// Every stage block switches theNPC through theNPC9, so they must be assigned whenever the
-     /// stored stage is between 0 and 33. If one is missing, SetActive throws, which ends this
-     /// Update early and skips the rest of the switching for that frame.
+     /// Every frame switches all of them, so they must all be assigned. If one is missing,
+     /// SetActive throws, which ends this Update early and skips the rest of the switching for
+     /// that frame.
      /// </summary>
      public GameObject theNPC,theNPC1,theNPC2,theNPC3,theNPC4,theNPC5,theNPC6,theNPC7,theNPC8,theNPC9,theNPC10,theNPC11,theNPC12,theNPC13,theNPC14,theNPC15,theNPC16,theNPC17,theNPC18,theNPC19,theNPC20,theNPC21,theNPC22,theNPC23,theNPC24,theNPC25,theNPC26,theNPC27,theNPC28,theNPC29,theNPC30,theNPC31,theNPC32,theNPC33;
 	
@@ -548,5 +548,10 @@ public class saveba : MonoBehaviour
 		theNPC7.SetActive (false);
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
+		// The blocks above hide only theNPC through theNPC10, so every other object but the
+		// stored stage's (theNPC33 when no key is stored) is hidden here; the shown one stays on.
+		GameObject[] stages = {theNPC,theNPC1,theNPC2,theNPC3,theNPC4,theNPC5,theNPC6,theNPC7,theNPC8,theNPC9,theNPC10,theNPC11,theNPC12,theNPC13,theNPC14,theNPC15,theNPC16,theNPC17,theNPC18,theNPC19,theNPC20,theNPC21,theNPC22,theNPC23,theNPC24,theNPC25,theNPC26,theNPC27,theNPC28,theNPC29,theNPC30,theNPC31,theNPC32,theNPC33};
+		for (int i = 0; i < stages.Length; i++){
+		if (i != PlayerPrefs.GetInt("savebaab", 33)) stages[i].SetActive (false);}
     }
 }

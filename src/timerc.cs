@@ -73,7 +73,7 @@ public class timerc : MonoBehaviour
     private void UpdateTimer()
     {
         // کاهش زمان باقی‌مانده از شمارش معکوس
-        timeLeft -= 1f;
+        timeLeft = Mathf.Max(timeLeft - 1f, 0f);
 
         // به‌روزرسانی متن نمایشگر
         UpdateCountdownText();

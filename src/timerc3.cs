@@ -56,7 +56,7 @@ public class timerc3 : MonoBehaviour
     // بروز رسانی زمان باقی‌مانده هرثانیه
     private void UpdateTimer()
     {
-        timeLeft--;
+        timeLeft = Mathf.Max(timeLeft - 1f, 0f);
         UpdateCountdownText();
 
         if (timeLeft <= 0f)

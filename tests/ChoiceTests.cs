@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityStandIn;
 using Xunit;
@@ -80,5 +81,25 @@ public class ChoiceTests
         Host.Frame();
         Assert.True(faq.theNPC2.activeSelf);
         Assert.False(faq.theNPC.activeSelf);
+    }
+
+    sealed class Switches : MonoBehaviour { public int off; void OnDisable() => off++; }
+
+    [Fact]
+    public void StageSaverKeepsOnlyTheStoredStageShownWithoutSwitchingItOff()
+    {
+        Scene.Boot();
+        var saver = Scene.Add<saveba>();
+        GameObject[] stages = typeof(saveba).GetFields().Where(f => f.FieldType == typeof(GameObject)).Select(f => (GameObject)f.GetValue(saver)).ToArray();
+        Host.Frame();
+        Assert.Equal(new[] { saver.theNPC33 }, stages.Where(o => o.activeSelf));
+
+        saver.level11 = true;
+        Host.Frame();
+        (saver.level11, saver.level12) = (false, true);
+        var shown = saver.theNPC11.AddComponent<Switches>();
+        Host.RunFrames(2);
+        Assert.Equal(new[] { saver.theNPC11 }, stages.Where(o => o.activeSelf));
+        Assert.Equal(0, shown.off);
     }
 }

@@ -17,10 +17,22 @@ public class TimeTests
         Assert.StartsWith("00:0", timer.countdownText.text);
 
         Host.RunFrames(12, 0.5f);
+        Assert.Equal("00:00", timer.countdownText.text);
         Assert.Equal(new[] { "ring" }, timer.theNPC.GetComponent<Animator>().played);
 
         Host.ApplicationPause(true);
         Assert.True(DateTime.Now - DateTime.Parse(PlayerPrefs.GetString("LastExitTimeeee")) < TimeSpan.FromSeconds(2));
+    }
+
+    [Fact]
+    public void CountdownAfterALongAbsenceStaysAtZeroAndRingsOnce()
+    {
+        Scene.Boot();
+        PlayerPrefs.SetString("LastExitTimeeee2", DateTime.Now.AddHours(-1).ToString());
+        var timer = Scene.Add<timerc2>(t => t.name = "ring");
+        Host.RunFrames(3, 0.5f);
+        Assert.Equal("00:00", timer.countdownText.text);
+        Assert.Equal(new[] { "ring" }, timer.theNPC.GetComponent<Animator>().played);
     }
 
     [Fact]

@@ -36,6 +36,28 @@ public class UiTests
     }
 
     [Fact]
+    public void PairsClickedWithinASecondEachTurnBackTheirOwnCards()
+    {
+        Scene.Boot();
+        Sprite back = Picture();
+        var game = Scene.Add<MemoryGame>(g =>
+        {
+            g.cards = Enumerable.Range(0, 4).Select(i => new GameObject("Card" + i).AddComponent<Image>().gameObject.AddComponent<Button>()).ToArray();
+            g.cardFrontSprites = new[] { Picture(), Picture(), Picture(), Picture() };
+            g.cardBackSprite = back;
+        });
+        game.OnCardClicked(0);
+        game.OnCardClicked(1);
+        Host.Frame(0.5f);
+        game.OnCardClicked(2);
+        game.OnCardClicked(3);
+        Host.RunFrames(2, 0.3f);
+        Assert.Equal(new[] { back, back, game.cardFrontSprites[2], game.cardFrontSprites[3] }, game.cards.Select(c => c.image.sprite));
+        Host.RunFrames(2, 0.3f);
+        Assert.All(game.cards, c => Assert.Equal(back, c.image.sprite));
+    }
+
+    [Fact]
     public void TogglesStayExclusive()
     {
         Scene.Boot();
