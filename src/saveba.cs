@@ -551,7 +551,8 @@ public class saveba : MonoBehaviour
 		// The blocks above hide only theNPC through theNPC10, so every other object but the
 		// stored stage's (theNPC33 when no key is stored) is hidden here; the shown one stays on.
 		GameObject[] stages = {theNPC,theNPC1,theNPC2,theNPC3,theNPC4,theNPC5,theNPC6,theNPC7,theNPC8,theNPC9,theNPC10,theNPC11,theNPC12,theNPC13,theNPC14,theNPC15,theNPC16,theNPC17,theNPC18,theNPC19,theNPC20,theNPC21,theNPC22,theNPC23,theNPC24,theNPC25,theNPC26,theNPC27,theNPC28,theNPC29,theNPC30,theNPC31,theNPC32,theNPC33};
+		int shown = PlayerPrefs.GetInt("savebaab", 33);
 		for (int i = 0; i < stages.Length; i++){
-		if (i != PlayerPrefs.GetInt("savebaab", 33)) stages[i].SetActive (false);}
+		if (i != shown) stages[i].SetActive (false);}
     }
 }
