@@ -47,7 +47,7 @@ public class battlebuy : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("buybattle2", 1) == 1)
+        if (PlayerPrefs.GetInt("buybattle2", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

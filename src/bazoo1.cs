@@ -35,8 +35,7 @@ public class bazoo1 : MonoBehaviour
             PlayerPrefs.SetInt("bazooone", 1);
         }
 
-        // A missing key passes both checks through their matching defaults. The second check
-        // leaves theNPC1 shown.
+        // A missing key reads as 0, so theNPC stays shown until a 1 is saved.
         if (PlayerPrefs.GetInt("bazooone", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -48,7 +47,7 @@ public class bazoo1 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("bazooone", 1) == 1)
+        if (PlayerPrefs.GetInt("bazooone", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -35,8 +35,7 @@ public class bazoo2 : MonoBehaviour
             PlayerPrefs.SetInt("bazootwo", 1);
         }
 
-        // With the key absent, both checks pass. The later check runs last, so theNPC1 stays
-        // active.
+        // A missing key reads as 0, so theNPC stays shown until a 1 is saved.
         if (PlayerPrefs.GetInt("bazootwo", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -48,7 +47,7 @@ public class bazoo2 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("bazootwo", 1) == 1)
+        if (PlayerPrefs.GetInt("bazootwo", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

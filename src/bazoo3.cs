@@ -58,8 +58,7 @@ public class bazoo3 : MonoBehaviour
         {
             PlayerPrefs.SetInt("bazoo3b", 6);
         }
-        // Each check passes its own value as the default. So when the key has never been saved,
-        // all seven checks pass, and the last leaves theNPC6 shown.
+        // Every check reads a missing key as 0, so until a flag saves a choice theNPC is shown.
         if (PlayerPrefs.GetInt("bazoo3b", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -71,7 +70,7 @@ public class bazoo3 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("bazoo3b", 1) == 1)
+        if (PlayerPrefs.GetInt("bazoo3b", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -82,7 +81,7 @@ public class bazoo3 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("bazoo3b", 2) == 2)
+        if (PlayerPrefs.GetInt("bazoo3b", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -92,7 +91,7 @@ public class bazoo3 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoo3b", 3) == 3)
+        if (PlayerPrefs.GetInt("bazoo3b", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -102,7 +101,7 @@ public class bazoo3 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoo3b", 4) == 4)
+        if (PlayerPrefs.GetInt("bazoo3b", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);
@@ -113,7 +112,7 @@ public class bazoo3 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("bazoo3b", 5) == 5)
+        if (PlayerPrefs.GetInt("bazoo3b", 0) == 5)
         {
             theNPC5.SetActive(true);
             theNPC.SetActive(false);
@@ -123,9 +122,9 @@ public class bazoo3 : MonoBehaviour
             theNPC4.SetActive(false);
             theNPC6.SetActive(false);
         }
-        // Being last, this block decides the display whenever the key is absent. Stored values
-        // outside 0 to 6 match no check and leave the previous frame's objects as they were.
-        if (PlayerPrefs.GetInt("bazoo3b", 6) == 6)
+        // Stored values outside 0 to 6 match no check and leave the previous frame's objects as
+        // they were.
+        if (PlayerPrefs.GetInt("bazoo3b", 0) == 6)
         {
             theNPC6.SetActive(true);
             theNPC.SetActive(false);

@@ -70,7 +70,7 @@ public class bazoo4 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoo4", 1) == 1)
+        if (PlayerPrefs.GetInt("bazoo4", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -80,7 +80,7 @@ public class bazoo4 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoo4", 2) == 2)
+        if (PlayerPrefs.GetInt("bazoo4", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -90,7 +90,7 @@ public class bazoo4 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoo4", 3) == 3)
+        if (PlayerPrefs.GetInt("bazoo4", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -100,7 +100,7 @@ public class bazoo4 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoo4", 4) == 4)
+        if (PlayerPrefs.GetInt("bazoo4", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);
@@ -110,7 +110,7 @@ public class bazoo4 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoo4", 5) == 5)
+        if (PlayerPrefs.GetInt("bazoo4", 0) == 5)
         {
             theNPC5.SetActive(true);
             theNPC.SetActive(false);
@@ -120,7 +120,7 @@ public class bazoo4 : MonoBehaviour
             theNPC4.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoo4", 6) == 6)
+        if (PlayerPrefs.GetInt("bazoo4", 0) == 6)
         {
             theNPC6.SetActive(true);
             theNPC.SetActive(false);

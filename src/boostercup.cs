@@ -67,7 +67,7 @@ public class boostercup : MonoBehaviour
         }
 
 
-        if (PlayerPrefs.GetInt("boostcup", 1) == 1)
+        if (PlayerPrefs.GetInt("boostcup", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -78,7 +78,7 @@ public class boostercup : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("boostcup", 2) == 2)
+        if (PlayerPrefs.GetInt("boostcup", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -89,7 +89,7 @@ public class boostercup : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("boostcup", 3) == 3)
+        if (PlayerPrefs.GetInt("boostcup", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -100,7 +100,7 @@ public class boostercup : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("boostcup", 4) == 4)
+        if (PlayerPrefs.GetInt("boostcup", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);

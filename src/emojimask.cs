@@ -134,9 +134,8 @@ public class emojimask : MonoBehaviour
         {
             PlayerPrefs.SetInt("emojikoll", 18);
         }
-        // Each block below reads the saved index with a different default, so when the key is
-        // missing every block compares its own default and matches. The last block then wins, and
-        // with no saved value theNPC18 is the one left active.
+        // Each block below compares the saved index, read as 0 when the key is missing, so with no
+        // saved value theNPC is the one left active.
         if (PlayerPrefs.GetInt("emojikoll", 0) == 0)
         {
             // Each block turns its own object on and every other one off. All nineteen fields must
@@ -168,9 +167,9 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        // These blocks are separate ifs rather than else-ifs, so on a fresh install every block
-        // runs in turn and the last one decides what is shown.
-        if (PlayerPrefs.GetInt("emojikoll", 1) == 1)
+        // These blocks are separate ifs rather than else-ifs, but only the one for the saved index
+        // matches.
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -198,7 +197,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 2) == 2)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -226,7 +225,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 3) == 3)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -254,7 +253,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 4) == 4)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);
@@ -282,7 +281,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 5) == 5)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 5)
         {
             theNPC5.SetActive(true);
             theNPC.SetActive(false);
@@ -310,7 +309,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 6) == 6)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 6)
         {
             theNPC6.SetActive(true);
             theNPC.SetActive(false);
@@ -338,7 +337,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 7) == 7)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 7)
         {
             theNPC7.SetActive(true);
             theNPC.SetActive(false);
@@ -366,7 +365,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 8) == 8)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 8)
         {
             theNPC8.SetActive(true);
             theNPC.SetActive(false);
@@ -394,7 +393,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 9) == 9)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 9)
         {
             theNPC9.SetActive(true);
             theNPC.SetActive(false);
@@ -421,7 +420,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 10) == 10)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 10)
         {
             theNPC10.SetActive(true);
             theNPC.SetActive(false);
@@ -446,7 +445,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 11) == 11)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 11)
         {
             theNPC11.SetActive(true);
             theNPC.SetActive(false);
@@ -471,7 +470,7 @@ public class emojimask : MonoBehaviour
 
         }
 
-        if (PlayerPrefs.GetInt("emojikoll", 12) == 12)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 12)
         {
             theNPC12.SetActive(true);
             theNPC.SetActive(false);
@@ -495,7 +494,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 13) == 13)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 13)
         {
             theNPC13.SetActive(true);
             theNPC.SetActive(false);
@@ -519,7 +518,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 14) == 14)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 14)
         {
             theNPC14.SetActive(true);
             theNPC.SetActive(false);
@@ -543,7 +542,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 15) == 15)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 15)
         {
             theNPC15.SetActive(true);
             theNPC.SetActive(false);
@@ -567,7 +566,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 16) == 16)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 16)
         {
             theNPC16.SetActive(true);
             theNPC.SetActive(false);
@@ -590,7 +589,7 @@ public class emojimask : MonoBehaviour
             theNPC18.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("emojikoll", 17) == 17)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 17)
         {
             theNPC17.SetActive(true);
             theNPC.SetActive(false);
@@ -617,7 +616,7 @@ public class emojimask : MonoBehaviour
 
         // An index outside 0 to 18 matches no block, so the objects keep whatever state they
         // already had.
-        if (PlayerPrefs.GetInt("emojikoll", 18) == 18)
+        if (PlayerPrefs.GetInt("emojikoll", 0) == 18)
         {
             theNPC18.SetActive(true);
             theNPC.SetActive(false);

@@ -48,7 +48,7 @@ public class face2 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("face2", 1) == 1)
+        if (PlayerPrefs.GetInt("face2", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -48,7 +48,7 @@ public class face3 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("face3", 1) == 1)
+        if (PlayerPrefs.GetInt("face3", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

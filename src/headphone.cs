@@ -67,7 +67,7 @@ public class headphone : MonoBehaviour
         }
 
 
-        if (PlayerPrefs.GetInt("headp", 1) == 1)
+        if (PlayerPrefs.GetInt("headp", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -78,7 +78,7 @@ public class headphone : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("headp", 2) == 2)
+        if (PlayerPrefs.GetInt("headp", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -89,7 +89,7 @@ public class headphone : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("headp", 3) == 3)
+        if (PlayerPrefs.GetInt("headp", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -100,7 +100,7 @@ public class headphone : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("headp", 4) == 4)
+        if (PlayerPrefs.GetInt("headp", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);

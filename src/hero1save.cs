@@ -48,9 +48,9 @@ public class hero1save : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        // The second check's default is 1, so a missing key matches both blocks; the second one
-        // runs last and theNPC1 is what stays shown.
-        if (PlayerPrefs.GetInt("hero1save", 1) == 1)
+        // A missing key reads as 0 here too, so only the first block matches it and theNPC stays
+        // shown.
+        if (PlayerPrefs.GetInt("hero1save", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

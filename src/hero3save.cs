@@ -45,8 +45,8 @@ public class hero3save : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        // With no saved key, both checks match, and this later block leaves theNPC1 active.
-        if (PlayerPrefs.GetInt("hero3save", 1) == 1)
+        // With no saved key, only the check for 0 matches, so theNPC stays active.
+        if (PlayerPrefs.GetInt("hero3save", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

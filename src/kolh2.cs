@@ -47,7 +47,7 @@ public class kolh2 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("kolh2", 1) == 1)
+        if (PlayerPrefs.GetInt("kolh2", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

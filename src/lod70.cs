@@ -47,9 +47,9 @@ public class lod70 : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		// The default 1 matches when the key is missing, so a fresh save ends showing theNPC1. For
-		// any other value, all objects keep their scene state.
-		if (PlayerPrefs.GetInt("70",1)==1)
+		// A missing key reads as 0 and matches the block above, not this one. For any other value,
+		// all objects keep their scene state.
+		if (PlayerPrefs.GetInt("70",0)==1)
 		{
 			theNPC1.SetActive(true);
 			theNPC.SetActive(false);

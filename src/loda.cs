@@ -50,7 +50,7 @@ public class loda : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("da", 1) == 1)
+        if (PlayerPrefs.GetInt("da", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -61,7 +61,7 @@ public class loda : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("da", 2) == 2)
+        if (PlayerPrefs.GetInt("da", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -72,7 +72,7 @@ public class loda : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("da", 3) == 3)
+        if (PlayerPrefs.GetInt("da", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -83,7 +83,7 @@ public class loda : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("da", 4) == 4)
+        if (PlayerPrefs.GetInt("da", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);
@@ -94,7 +94,7 @@ public class loda : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("da", 5) == 5)
+        if (PlayerPrefs.GetInt("da", 0) == 5)
         {
             theNPC5.SetActive(true);
             theNPC.SetActive(false);

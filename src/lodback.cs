@@ -47,8 +47,9 @@ public class lodback : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        // Each read has its own default, so with no saved key this check and the next both match.
-        if (PlayerPrefs.GetInt("gru", 1) == 1)
+        // Every read takes 0 for a missing key, so with no saved key only the stage-0 check
+        // matches.
+        if (PlayerPrefs.GetInt("gru", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -59,7 +60,7 @@ public class lodback : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // Stages above 2 match nothing and leave the objects as they were.
-        if (PlayerPrefs.GetInt("gru", 2) == 2)
+        if (PlayerPrefs.GetInt("gru", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);

@@ -46,8 +46,9 @@ public class lodchay : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        // Each read has its own default, so with no saved key this check and the next both match.
-        if (PlayerPrefs.GetInt("chay", 1) == 1)
+        // Every read takes 0 for a missing key, so with no saved key only the stage-0 check
+        // matches.
+        if (PlayerPrefs.GetInt("chay", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -58,7 +59,7 @@ public class lodchay : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // Stages above 2 match nothing and leave the objects as they were.
-        if (PlayerPrefs.GetInt("chay", 2) == 2)
+        if (PlayerPrefs.GetInt("chay", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);

@@ -46,7 +46,7 @@ public class lodchi : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // Checked after stage 0, so when both match, this result stays on screen.
-        if (PlayerPrefs.GetInt("chip", 1) == 1)
+        if (PlayerPrefs.GetInt("chip", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -48,9 +48,8 @@ public class lodfaqr : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        // With no saved key, this check and the next both match because each read uses its own
-        // default.
-        if (PlayerPrefs.GetInt("faq", 1) == 1)
+        // With no saved key, every read gives 0, so only the stage-0 check matches.
+        if (PlayerPrefs.GetInt("faq", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -61,7 +60,7 @@ public class lodfaqr : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // Stages above 2 match nothing and leave the objects as set in the scene.
-        if (PlayerPrefs.GetInt("faq", 2) == 2)
+        if (PlayerPrefs.GetInt("faq", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);

@@ -47,9 +47,8 @@ public class lodin : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        // Each read has its own default, so with no saved key the later checks also match and
-        // stage 3 ends up shown.
-        if (PlayerPrefs.GetInt("in", 1) == 1)
+        // Every read takes 0 for a missing key, so with no saved key only stage 0 is shown.
+        if (PlayerPrefs.GetInt("in", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -59,7 +58,7 @@ public class lodin : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("in", 2) == 2)
+        if (PlayerPrefs.GetInt("in", 0) == 2)
         {
             theNPC1.SetActive(false);
             theNPC.SetActive(false);
@@ -71,7 +70,7 @@ public class lodin : MonoBehaviour
         }
         // Stages above 3 match nothing, and theNPC4 to theNPC6 stay hidden once any stage has
         // matched.
-        if (PlayerPrefs.GetInt("in", 3) == 3)
+        if (PlayerPrefs.GetInt("in", 0) == 3)
         {
             theNPC1.SetActive(false);
             theNPC.SetActive(false);

@@ -46,7 +46,7 @@ public class lodpi : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // Checked after stage 0, so when both match, this result stays on screen.
-        if (PlayerPrefs.GetInt("pi", 1) == 1)
+        if (PlayerPrefs.GetInt("pi", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

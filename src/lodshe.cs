@@ -47,9 +47,9 @@ public class lodshe : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		// With no saved key the default 1 matches, so theNPC1 is shown. For values other than 0
-		// and 1, the objects keep whatever state they had.
-		if (PlayerPrefs.GetInt("shey",1)==1)
+		// A missing key reads as 0 and matches the block above, so theNPC is shown. For values
+		// other than 0 and 1, the objects keep whatever state they had.
+		if (PlayerPrefs.GetInt("shey",0)==1)
 		{
 			theNPC1.SetActive(true);
 			theNPC.SetActive(false);

@@ -47,9 +47,9 @@ public class lodsigar : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		// A missing key hits this default of 1, leaving theNPC1 shown. For any other value, none
-		// of the objects is changed.
-		if (PlayerPrefs.GetInt("sigar",1)==1)
+		// A missing key reads as 0, leaving theNPC shown. For any other value, none of the objects
+		// is changed.
+		if (PlayerPrefs.GetInt("sigar",0)==1)
 		{
 			theNPC1.SetActive(true);
 			theNPC.SetActive(false);

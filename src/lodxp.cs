@@ -47,9 +47,9 @@ public class lodxp : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		// The default 1 makes a missing key end on theNPC1. For any other value, the objects are
-		// left as they are.
-		if (PlayerPrefs.GetInt("xp",1)==1)
+		// A missing key reads as 0 and ends on theNPC. For any other value, the objects are left as
+		// they are.
+		if (PlayerPrefs.GetInt("xp",0)==1)
 		{
 			theNPC1.SetActive(true);
 			theNPC.SetActive(false);

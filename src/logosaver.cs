@@ -46,8 +46,8 @@ public class logosaver : MonoBehaviour
         {
             PlayerPrefs.SetInt("logosaver", 3);
         }
-        // Each check uses its own target as the default, so a missing key matches all four blocks
-        // and theNPC3, set last, is what stays shown.
+        // Every check reads a missing key as 0, so until a choice is saved theNPC is what stays
+        // shown.
         if (PlayerPrefs.GetInt("logosaver", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -58,7 +58,7 @@ public class logosaver : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("logosaver", 1) == 1)
+        if (PlayerPrefs.GetInt("logosaver", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -68,7 +68,7 @@ public class logosaver : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("logosaver", 2) == 2)
+        if (PlayerPrefs.GetInt("logosaver", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -78,7 +78,7 @@ public class logosaver : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("logosaver", 3) == 3)
+        if (PlayerPrefs.GetInt("logosaver", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);

@@ -53,9 +53,8 @@ public class moenabl : MonoBehaviour
 
         }
 
-         // The default of 1 here means a missing key would pass this check too; the save above
-         // always writes one first.
-         if (PlayerPrefs.GetInt("moenable",1)==1)
+         // A missing key reads as 0 here too, so this check passes only for a saved 1.
+         if (PlayerPrefs.GetInt("moenable",0)==1)
         {
           
             theNPC1.SetActive(true);

@@ -58,8 +58,8 @@ public class mosaver : MonoBehaviour
             
         }
 
-       // Each later check passes on a missing key because its default equals its own value; since
-       // a value is saved first when a flag is set, only the matching block runs.
+       // Every check reads a missing key as 0; since a value is saved first when a flag is set,
+       // only the matching block runs.
        if (PlayerPrefs.GetInt("mosarsave",0)==0)
         {
             theNPC.SetActive(true);
@@ -74,7 +74,7 @@ public class mosaver : MonoBehaviour
 
          // Each block shows one NPC and hides the rest; theNPC5 and theNPC6 are never shown by any
          // saved value.
-         if (PlayerPrefs.GetInt("mosarsave",1)==1)
+         if (PlayerPrefs.GetInt("mosarsave",0)==1)
         {
           
             theNPC1.SetActive(true);
@@ -86,7 +86,7 @@ public class mosaver : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-         if (PlayerPrefs.GetInt("mosarsave",2)==2)
+         if (PlayerPrefs.GetInt("mosarsave",0)==2)
         {
           
             theNPC2.SetActive(true);
@@ -98,7 +98,7 @@ public class mosaver : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-         if (PlayerPrefs.GetInt("mosarsave",3)==3)
+         if (PlayerPrefs.GetInt("mosarsave",0)==3)
         {
           
             theNPC3.SetActive(true);
@@ -111,7 +111,7 @@ public class mosaver : MonoBehaviour
         }
 
          // Saved values above 4 match no block, and the objects keep whatever state they had.
-         if (PlayerPrefs.GetInt("mosarsave",4)==4)
+         if (PlayerPrefs.GetInt("mosarsave",0)==4)
         {
           
             theNPC4.SetActive(true);

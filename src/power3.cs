@@ -65,7 +65,7 @@ public class power3 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("pow3", 1) == 1)
+        if (PlayerPrefs.GetInt("pow3", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -76,7 +76,7 @@ public class power3 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("pow3", 2) == 2)
+        if (PlayerPrefs.GetInt("pow3", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -87,7 +87,7 @@ public class power3 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("pow3", 3) == 3)
+        if (PlayerPrefs.GetInt("pow3", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -98,7 +98,7 @@ public class power3 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("pow3", 4) == 4)
+        if (PlayerPrefs.GetInt("pow3", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);

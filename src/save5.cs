@@ -57,8 +57,7 @@ public class save5 : MonoBehaviour
             PlayerPrefs.SetInt(playerprefs, 4);
         }
 
-        // Each check passes its own index as the default. An unset key therefore satisfies every
-        // check, and the last one, theNPC4, ends up active.
+        // Every check reads an unset key as 0, so theNPC is active until a stage is saved.
         if (PlayerPrefs.GetInt(playerprefs, 0) == 0)
         {
             theNPC.SetActive(true);
@@ -73,7 +72,7 @@ public class save5 : MonoBehaviour
 
         // Each later branch overrides the objects set by the earlier ones, so only the branch
         // matching the stored value decides what is visible.
-        if (PlayerPrefs.GetInt(playerprefs, 1) == 1)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -84,7 +83,7 @@ public class save5 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt(playerprefs, 2) == 2)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -95,7 +94,7 @@ public class save5 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt(playerprefs, 3) == 3)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -106,7 +105,7 @@ public class save5 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt(playerprefs, 4) == 4)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);

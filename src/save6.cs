@@ -61,8 +61,7 @@ public class save6 : MonoBehaviour
             PlayerPrefs.SetInt(playerprefs, 5);
         }
 
-        // With the key unset, every default-matching check passes, so the last branch makes
-        // theNPC5 visible.
+        // With the key unset, every check reads 0, so theNPC is the one made visible.
         if (PlayerPrefs.GetInt(playerprefs, 0) == 0)
         {
             theNPC.SetActive(true);
@@ -75,7 +74,7 @@ public class save6 : MonoBehaviour
 
         }
 
-        if (PlayerPrefs.GetInt(playerprefs, 1) == 1)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -86,7 +85,7 @@ public class save6 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt(playerprefs, 2) == 2)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -97,7 +96,7 @@ public class save6 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt(playerprefs, 3) == 3)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -108,7 +107,7 @@ public class save6 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt(playerprefs, 4) == 4)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);
@@ -119,7 +118,7 @@ public class save6 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt(playerprefs, 5) == 5)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 5)
         {
             theNPC5.SetActive(true);
             theNPC.SetActive(false);

@@ -35,8 +35,7 @@ public class saveb2 : MonoBehaviour
         {
             PlayerPrefs.SetInt("b2saveb", 1);
         }
-        // The second check defaults to 1. An unset key passes both checks, and theNPC1 is the
-        // object left visible.
+        // An unset key reads as 0 in both checks, so theNPC is the object left visible.
         if (PlayerPrefs.GetInt("b2saveb", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -49,7 +48,7 @@ public class saveb2 : MonoBehaviour
 
         }
 
-        if (PlayerPrefs.GetInt("b2saveb", 1) == 1)
+        if (PlayerPrefs.GetInt("b2saveb", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -120,7 +120,7 @@ public class saveba : MonoBehaviour
 		// Each check calls PlayerPrefs.GetInt again rather than reusing one read. None of the
 		// blocks writes the key, so all of them see the same value left by the writes at the top
 		// of this Update.
-		if (PlayerPrefs.GetInt("savebaab", 1) == 1){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 1){
 		theNPC1.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC2.SetActive (false);
@@ -133,7 +133,7 @@ public class saveba : MonoBehaviour
 		theNPC9.SetActive (false);
 		theNPC10.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 2) == 2){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 2){
 		theNPC2.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -146,7 +146,7 @@ public class saveba : MonoBehaviour
 		theNPC9.SetActive (false);
 		theNPC10.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 3) == 3){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 3){
 		theNPC3.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -159,7 +159,7 @@ public class saveba : MonoBehaviour
 		theNPC9.SetActive (false);
 		theNPC10.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 4) == 4){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 4){
 		theNPC4.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -172,7 +172,7 @@ public class saveba : MonoBehaviour
 		theNPC9.SetActive (false);
 		theNPC10.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 5) == 5){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 5){
 		theNPC5.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -185,7 +185,7 @@ public class saveba : MonoBehaviour
 		theNPC9.SetActive (false);
 		theNPC10.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 6) == 6){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 6){
 		theNPC6.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -198,7 +198,7 @@ public class saveba : MonoBehaviour
 		theNPC9.SetActive (false);
 		theNPC10.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 7) == 7){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 7){
 		theNPC7.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -211,7 +211,7 @@ public class saveba : MonoBehaviour
 		theNPC9.SetActive (false);
 		theNPC10.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 8) == 8){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 8){
 		theNPC8.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -224,7 +224,7 @@ public class saveba : MonoBehaviour
 		theNPC9.SetActive (false);
 		theNPC10.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 9) == 9){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 9){
 		theNPC9.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -237,7 +237,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC10.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 10) == 10){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 10){
 		theNPC10.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -250,7 +250,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 11) == 11){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 11){
 		theNPC11.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -263,7 +263,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 12) == 12){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 12){
 		theNPC12.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -276,7 +276,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 13) == 13){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 13){
 		theNPC13.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -289,7 +289,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 14) == 14){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 14){
 		theNPC14.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -302,7 +302,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
- if (PlayerPrefs.GetInt("savebaab", 15) == 15){
+ if (PlayerPrefs.GetInt("savebaab", 0) == 15){
 		theNPC15.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -315,7 +315,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 16) == 16){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 16){
 		theNPC16.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -328,7 +328,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 17) == 17){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 17){
 		theNPC17.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -341,7 +341,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 18) == 18){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 18){
 		theNPC18.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -354,7 +354,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 19) == 19){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 19){
 		theNPC19.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -367,7 +367,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 20) == 20){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 20){
 		theNPC20.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -380,7 +380,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 21) == 21){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 21){
 		theNPC21.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -393,7 +393,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 22) == 22){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 22){
 		theNPC22.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -406,7 +406,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 23) == 23){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 23){
 		theNPC23.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -419,7 +419,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 24) == 24){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 24){
 		theNPC24.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -432,7 +432,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
- if (PlayerPrefs.GetInt("savebaab", 25) == 25){
+ if (PlayerPrefs.GetInt("savebaab", 0) == 25){
 		theNPC25.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -445,7 +445,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 26) == 26){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 26){
 		theNPC26.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -458,7 +458,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 27) == 27){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 27){
 		theNPC27.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -471,7 +471,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 28) == 28){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 28){
 		theNPC28.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -484,7 +484,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 29) == 29){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 29){
 		theNPC29.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -497,7 +497,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 30) == 30){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 30){
 		theNPC30.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -510,7 +510,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 31) == 31){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 31){
 		theNPC31.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -523,7 +523,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
- if (PlayerPrefs.GetInt("savebaab", 32) == 32){
+ if (PlayerPrefs.GetInt("savebaab", 0) == 32){
 		theNPC32.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -536,7 +536,7 @@ public class saveba : MonoBehaviour
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("savebaab", 33) == 33){
+		if (PlayerPrefs.GetInt("savebaab", 0) == 33){
 		theNPC33.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -548,10 +548,10 @@ public class saveba : MonoBehaviour
 		theNPC7.SetActive (false);
 		theNPC8.SetActive (false);
 		theNPC9.SetActive (false);}
-		// The blocks above hide only theNPC through theNPC10, so every other object but the
-		// stored stage's (theNPC33 when no key is stored) is hidden here; the shown one stays on.
+		// The blocks above hide only theNPC through theNPC10, so every other object but the stored
+		// stage's (theNPC when no key is stored) is hidden here; the shown one stays on.
 		GameObject[] stages = {theNPC,theNPC1,theNPC2,theNPC3,theNPC4,theNPC5,theNPC6,theNPC7,theNPC8,theNPC9,theNPC10,theNPC11,theNPC12,theNPC13,theNPC14,theNPC15,theNPC16,theNPC17,theNPC18,theNPC19,theNPC20,theNPC21,theNPC22,theNPC23,theNPC24,theNPC25,theNPC26,theNPC27,theNPC28,theNPC29,theNPC30,theNPC31,theNPC32,theNPC33};
-		int shown = PlayerPrefs.GetInt("savebaab", 33);
+		int shown = PlayerPrefs.GetInt("savebaab", 0);
 		for (int i = 0; i < stages.Length; i++){
 		if (i != shown) stages[i].SetActive (false);}
     }

@@ -55,7 +55,7 @@ public class savebazo : MonoBehaviour
         }
 
 
-        if (PlayerPrefs.GetInt("bazo", 1) == 1)
+        if (PlayerPrefs.GetInt("bazo", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -66,7 +66,7 @@ public class savebazo : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("bazo", 2) == 2)
+        if (PlayerPrefs.GetInt("bazo", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);

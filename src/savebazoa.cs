@@ -66,7 +66,7 @@ public class savebazoa : MonoBehaviour
         }
 
 
-        if (PlayerPrefs.GetInt("ahan", 1) == 1)
+        if (PlayerPrefs.GetInt("ahan", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -77,7 +77,7 @@ public class savebazoa : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("ahan", 2) == 2)
+        if (PlayerPrefs.GetInt("ahan", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -88,7 +88,7 @@ public class savebazoa : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("ahan", 3) == 3)
+        if (PlayerPrefs.GetInt("ahan", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -99,7 +99,7 @@ public class savebazoa : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("ahan", 4) == 4)
+        if (PlayerPrefs.GetInt("ahan", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);

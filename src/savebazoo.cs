@@ -59,7 +59,7 @@ public class savebazoo : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoosigma", 1) == 1)
+        if (PlayerPrefs.GetInt("bazoosigma", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -69,7 +69,7 @@ public class savebazoo : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoosigma", 2) == 2)
+        if (PlayerPrefs.GetInt("bazoosigma", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -79,7 +79,7 @@ public class savebazoo : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoosigma", 3) == 3)
+        if (PlayerPrefs.GetInt("bazoosigma", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -89,7 +89,7 @@ public class savebazoo : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoosigma", 4) == 4)
+        if (PlayerPrefs.GetInt("bazoosigma", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);
@@ -99,7 +99,7 @@ public class savebazoo : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoosigma", 5) == 5)
+        if (PlayerPrefs.GetInt("bazoosigma", 0) == 5)
         {
             theNPC5.SetActive(true);
             theNPC.SetActive(false);
@@ -109,7 +109,7 @@ public class savebazoo : MonoBehaviour
             theNPC4.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("bazoosigma", 6) == 6)
+        if (PlayerPrefs.GetInt("bazoosigma", 0) == 6)
         {
             theNPC6.SetActive(true);
             theNPC.SetActive(false);

@@ -35,7 +35,7 @@ public class savec1 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("c1sa", 1) == 1)
+        if (PlayerPrefs.GetInt("c1sa", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -35,7 +35,7 @@ public class savec2 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("c2sa", 1) == 1)
+        if (PlayerPrefs.GetInt("c2sa", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

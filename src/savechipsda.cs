@@ -56,8 +56,9 @@ public class savechipsda : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        // Each read has its own default, so with no saved key this check and the last both match.
-        if (PlayerPrefs.GetInt("chipsda", 1) == 1)
+        // Every read takes 0 for a missing key, so with no saved key only the stage-0 check
+        // matches.
+        if (PlayerPrefs.GetInt("chipsda", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -70,7 +71,7 @@ public class savechipsda : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // Stages above 2 match nothing here and leave the objects as they were.
-        if (PlayerPrefs.GetInt("chipsda", 2) == 2)
+        if (PlayerPrefs.GetInt("chipsda", 0) == 2)
         {
             theNPC1.SetActive(false);
             theNPC.SetActive(false);

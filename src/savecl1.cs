@@ -35,7 +35,7 @@ public class savecl1 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("clonse", 1) == 1)
+        if (PlayerPrefs.GetInt("clonse", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -35,7 +35,7 @@ public class savecl2 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("cltwo", 1) == 1)
+        if (PlayerPrefs.GetInt("cltwo", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -35,7 +35,7 @@ public class savecupan : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("cupan", 1) == 1)
+        if (PlayerPrefs.GetInt("cupan", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -55,8 +55,8 @@ public class savedake : MonoBehaviour
             PlayerPrefs.SetInt("dakesaver", 4);
         }
 
-        // Each check defaults to its own index. With the key unset, all five pass and theNPC4 is
-        // the object left visible.
+        // Every check reads an unset key as 0, so theNPC is the object left visible until a stage
+        // is saved.
         if (PlayerPrefs.GetInt("dakesaver", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -69,7 +69,7 @@ public class savedake : MonoBehaviour
 
         }
 
-        if (PlayerPrefs.GetInt("dakesaver", 1) == 1)
+        if (PlayerPrefs.GetInt("dakesaver", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -80,8 +80,8 @@ public class savedake : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        // A branch runs only when the stored value equals its index, or when the key is missing.
-        if (PlayerPrefs.GetInt("dakesaver", 2) == 2)
+        // A branch runs only when the stored value, 0 when the key is missing, equals its index.
+        if (PlayerPrefs.GetInt("dakesaver", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -92,7 +92,7 @@ public class savedake : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("dakesaver", 3) == 3)
+        if (PlayerPrefs.GetInt("dakesaver", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -103,7 +103,7 @@ public class savedake : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("dakesaver", 4) == 4)
+        if (PlayerPrefs.GetInt("dakesaver", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);

@@ -30,7 +30,7 @@ public class saveener : MonoBehaviour
 		theNPC4.SetActive (false);
 		theNPC5.SetActive (false);
 		theNPC6.SetActive (false);}
-		if (PlayerPrefs.GetInt("enersave", 1) == 1){
+		if (PlayerPrefs.GetInt("enersave", 0) == 1){
 		theNPC1.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC2.SetActive (false);
@@ -39,7 +39,7 @@ public class saveener : MonoBehaviour
 		theNPC5.SetActive (false);
 		theNPC6.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("enersave", 2) == 2){
+		if (PlayerPrefs.GetInt("enersave", 0) == 2){
 		theNPC2.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -48,7 +48,7 @@ public class saveener : MonoBehaviour
 		theNPC5.SetActive (false);
 		theNPC6.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("enersave", 3) == 3){
+		if (PlayerPrefs.GetInt("enersave", 0) == 3){
 		theNPC3.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);
@@ -57,7 +57,7 @@ public class saveener : MonoBehaviour
 		theNPC5.SetActive (false);
 		theNPC6.SetActive (false);}
 		
-		if (PlayerPrefs.GetInt("enersave", 4) == 4){
+		if (PlayerPrefs.GetInt("enersave", 0) == 4){
 		theNPC4.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);

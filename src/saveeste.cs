@@ -46,9 +46,8 @@ public class saveeste : MonoBehaviour
 
         }
 
-        // The fallback of 1 only matters when the key is missing, and then the block above has
-        // already run. The result is that theNPC1 ends up shown.
-        if (PlayerPrefs.GetInt("estekhh", 1) == 1)
+        // A missing key reads as 0 here as well, so with nothing saved theNPC stays shown.
+        if (PlayerPrefs.GetInt("estekhh", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -37,8 +37,7 @@ public class saveexit : MonoBehaviour
             PlayerPrefs.SetInt("saveexit", 1);
         }
 
-        // The second check defaults to 1. An unset key passes both checks, and theNPC1 is the
-        // object left visible.
+        // An unset key reads as 0 in both checks, so theNPC is the object left visible.
         if (PlayerPrefs.GetInt("saveexit", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -51,7 +50,7 @@ public class saveexit : MonoBehaviour
 
         }
 
-        if (PlayerPrefs.GetInt("saveexit", 1) == 1)
+        if (PlayerPrefs.GetInt("saveexit", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

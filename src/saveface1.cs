@@ -35,7 +35,7 @@ public class saveface1 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("face1", 1) == 1)
+        if (PlayerPrefs.GetInt("face1", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -26,7 +26,7 @@ public class savegosh : MonoBehaviour
 		theNPC4.SetActive (false);
 		theNPC5.SetActive (false);
 		theNPC6.SetActive (false);}
-		if (PlayerPrefs.GetInt("goshsave", 1) == 1){
+		if (PlayerPrefs.GetInt("goshsave", 0) == 1){
 		theNPC1.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC2.SetActive (false);
@@ -34,7 +34,7 @@ public class savegosh : MonoBehaviour
 		theNPC4.SetActive (false);
 		theNPC5.SetActive (false);
 		theNPC6.SetActive (false);}
-		if (PlayerPrefs.GetInt("goshsave", 2) == 2){
+		if (PlayerPrefs.GetInt("goshsave", 0) == 2){
 		theNPC2.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC1.SetActive (false);

@@ -35,7 +35,7 @@ public class savehphelper : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("hphelp", 1) == 1)
+        if (PlayerPrefs.GetInt("hphelp", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -48,8 +48,8 @@ public class savejc3 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        // With no saved key, both checks match, and this later block shows theNPC1.
-        if (PlayerPrefs.GetInt("jc3", 1) == 1)
+        // With no saved key, only the check for 0 matches, so theNPC stays shown.
+        if (PlayerPrefs.GetInt("jc3", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

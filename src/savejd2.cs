@@ -48,8 +48,8 @@ public class savejd2 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        // With no saved key, both checks match, and this later block shows theNPC1.
-        if (PlayerPrefs.GetInt("jd2", 1) == 1)
+        // With no saved key, only the check for 0 matches, so theNPC stays shown.
+        if (PlayerPrefs.GetInt("jd2", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -65,7 +65,7 @@ public class savejeld4 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("jeld4", 1) == 1)
+        if (PlayerPrefs.GetInt("jeld4", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -76,7 +76,7 @@ public class savejeld4 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("jeld4", 2) == 2)
+        if (PlayerPrefs.GetInt("jeld4", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -87,7 +87,7 @@ public class savejeld4 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("jeld4", 3) == 3)
+        if (PlayerPrefs.GetInt("jeld4", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);

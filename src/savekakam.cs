@@ -47,8 +47,8 @@ public class savekakam : MonoBehaviour
 
         }
 
-        // When the key is missing, both blocks run and theNPC1 ends up active.
-        if (PlayerPrefs.GetInt("kakamoh", 1) == 1)
+        // When the key is missing, it reads as 0 and theNPC stays active.
+        if (PlayerPrefs.GetInt("kakamoh", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -23,7 +23,7 @@ public class saveko3 : MonoBehaviour
 		theNPC4.SetActive (false);
 		theNPC5.SetActive (false);
 		theNPC6.SetActive (false);}
-		if (PlayerPrefs.GetInt("kola3h", 1) == 1){
+		if (PlayerPrefs.GetInt("kola3h", 0) == 1){
 		theNPC1.SetActive (true);
 		theNPC.SetActive (false);
 		theNPC2.SetActive (false);

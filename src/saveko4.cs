@@ -55,7 +55,7 @@ public class saveko4 : MonoBehaviour
 
         // This check runs after the one above, so when both match in a frame, this branch decides
         // what is shown.
-        if (PlayerPrefs.GetInt("kola4h", 1) == 1)
+        if (PlayerPrefs.GetInt("kola4h", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

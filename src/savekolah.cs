@@ -179,10 +179,9 @@ public class savekolah : MonoBehaviour
         }
 
         // GetInt returns its second argument only when the key has never been saved. In this check
-        // and every one below, that fallback equals the compared number. So before any flag has
-        // written the key, every check passes, all twenty-two blocks run in turn, and theNPC21 is
-        // the one left shown. Once the key exists the fallback is ignored, and each check is a
-        // plain equality test on the saved value.
+        // and every one below, that fallback is 0. So before any flag has written the key, only the
+        // block for 0 runs and theNPC is the one left shown. Once the key exists the fallback is
+        // ignored, and each check is a plain equality test on the saved value.
         if (PlayerPrefs.GetInt("kolahhhb", 0) == 0)
         {
             // Each block activates its own object and deactivates the other twenty-one. Whenever a
@@ -212,8 +211,8 @@ public class savekolah : MonoBehaviour
             this.theNPC20.SetActive(false);
             this.theNPC21.SetActive(false);
         }
-        // As with every check here, both a saved 1 and a missing key match.
-        if (PlayerPrefs.GetInt("kolahhhb", 1) == 1)
+        // As with every check here, a missing key reads as 0, so only a saved 1 matches.
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 1)
         {
             // Activating the chosen object before or after hiding the rest makes no difference,
             // because each object is touched once per block and only the state at the end of the
@@ -242,7 +241,7 @@ public class savekolah : MonoBehaviour
             this.theNPC21.SetActive(false);
         }
         // Value 2 is what level3 saves.
-        if (PlayerPrefs.GetInt("kolahhhb", 2) == 2)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 2)
         {
             this.theNPC2.SetActive(true);
             this.theNPC.SetActive(false);
@@ -267,7 +266,7 @@ public class savekolah : MonoBehaviour
             this.theNPC20.SetActive(false);
             this.theNPC21.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 3) == 3)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 3)
         {
             this.theNPC3.SetActive(true);
             this.theNPC.SetActive(false);
@@ -292,7 +291,7 @@ public class savekolah : MonoBehaviour
             this.theNPC20.SetActive(false);
             this.theNPC21.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 4) == 4)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 4)
         {
             this.theNPC4.SetActive(true);
             this.theNPC.SetActive(false);
@@ -317,7 +316,7 @@ public class savekolah : MonoBehaviour
             this.theNPC20.SetActive(false);
             this.theNPC21.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 5) == 5)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 5)
         {
             this.theNPC5.SetActive(true);
             this.theNPC.SetActive(false);
@@ -345,7 +344,7 @@ public class savekolah : MonoBehaviour
         }
         // Value 6 is saved by level7. With level7 and any lower flag set together, this is the
         // block that matches.
-        if (PlayerPrefs.GetInt("kolahhhb", 6) == 6)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 6)
         {
             this.theNPC6.SetActive(true);
             this.theNPC.SetActive(false);
@@ -370,7 +369,7 @@ public class savekolah : MonoBehaviour
             this.theNPC20.SetActive(false);
             this.theNPC21.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 7) == 7)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 7)
         {
             this.theNPC7.SetActive(true);
             this.theNPC.SetActive(false);
@@ -395,7 +394,7 @@ public class savekolah : MonoBehaviour
             this.theNPC20.SetActive(false);
             this.theNPC21.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 8) == 8)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 8)
         {
             this.theNPC8.SetActive(true);
             this.theNPC.SetActive(false);
@@ -421,7 +420,7 @@ public class savekolah : MonoBehaviour
             this.theNPC21.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 9) == 9)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 9)
         {
             this.theNPC9.SetActive(true);
             this.theNPC.SetActive(false);
@@ -448,7 +447,7 @@ public class savekolah : MonoBehaviour
 
         }
         // Value 10 comes from level11, the flag one place higher than the number.
-        if (PlayerPrefs.GetInt("kolahhhb", 10) == 10)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 10)
         {
             this.theNPC10.SetActive(true);
             this.theNPC.SetActive(false);
@@ -473,7 +472,7 @@ public class savekolah : MonoBehaviour
             this.theNPC20.SetActive(false);
             this.theNPC21.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 11) == 11)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 11)
         {
             this.theNPC11.SetActive(true);
             this.theNPC.SetActive(false);
@@ -499,7 +498,7 @@ public class savekolah : MonoBehaviour
             this.theNPC21.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 12) == 12)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 12)
         {
             this.theNPC12.SetActive(true);
             this.theNPC.SetActive(false);
@@ -525,7 +524,7 @@ public class savekolah : MonoBehaviour
             this.theNPC21.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 13) == 13)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 13)
         {
             this.theNPC13.SetActive(true);
             this.theNPC.SetActive(false);
@@ -551,7 +550,7 @@ public class savekolah : MonoBehaviour
             this.theNPC21.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 14) == 14)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 14)
         {
             this.theNPC14.SetActive(true);
             this.theNPC.SetActive(false);
@@ -577,9 +576,8 @@ public class savekolah : MonoBehaviour
             this.theNPC21.SetActive(false);
 
         }
-        // Value 15 is saved by level16. On a run with no saved key this block also matches, but
-        // the blocks after it override it.
-        if (PlayerPrefs.GetInt("kolahhhb", 15) == 15)
+        // Value 15 is saved by level16.
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 15)
         {
             this.theNPC15.SetActive(true);
             this.theNPC.SetActive(false);
@@ -605,7 +603,7 @@ public class savekolah : MonoBehaviour
             this.theNPC21.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 16) == 16)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 16)
         {
             this.theNPC16.SetActive(true);
             this.theNPC.SetActive(false);
@@ -631,7 +629,7 @@ public class savekolah : MonoBehaviour
             this.theNPC21.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 17) == 17)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 17)
         {
             this.theNPC17.SetActive(true);
             this.theNPC.SetActive(false);
@@ -657,7 +655,7 @@ public class savekolah : MonoBehaviour
             this.theNPC21.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 18) == 18)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 18)
         {
             this.theNPC18.SetActive(true);
             this.theNPC.SetActive(false);
@@ -683,7 +681,7 @@ public class savekolah : MonoBehaviour
             this.theNPC21.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 19) == 19)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 19)
         {
             this.theNPC19.SetActive(true);
             this.theNPC.SetActive(false);
@@ -709,7 +707,7 @@ public class savekolah : MonoBehaviour
             this.theNPC21.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("kolahhhb", 20) == 20)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 20)
         {
             this.theNPC20.SetActive(true);
             this.theNPC.SetActive(false);
@@ -739,7 +737,7 @@ public class savekolah : MonoBehaviour
         // this frame. To add an item, give it a flag, a field and a block like this one, and add
         // its deactivation to every other block. A block missing that call can leave the new
         // object showing next to the chosen one.
-        if (PlayerPrefs.GetInt("kolahhhb", 21) == 21)
+        if (PlayerPrefs.GetInt("kolahhhb", 0) == 21)
         {
             this.theNPC21.SetActive(true);
             this.theNPC.SetActive(false);

@@ -68,7 +68,7 @@ public class savekolahp : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("kolahpp", 1) == 1)
+        if (PlayerPrefs.GetInt("kolahpp", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -79,7 +79,7 @@ public class savekolahp : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("kolahpp", 2) == 2)
+        if (PlayerPrefs.GetInt("kolahpp", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -89,7 +89,7 @@ public class savekolahp : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("kolahpp", 3) == 3)
+        if (PlayerPrefs.GetInt("kolahpp", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -103,7 +103,7 @@ public class savekolahp : MonoBehaviour
 
         // This is the last check, so when several branches match in one frame, the objects left
         // active come from the final matching branch.
-        if (PlayerPrefs.GetInt("kolahpp", 4) == 4)
+        if (PlayerPrefs.GetInt("kolahpp", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);

@@ -35,7 +35,7 @@ public class savekolh1 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("kolh1", 1) == 1)
+        if (PlayerPrefs.GetInt("kolh1", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -35,7 +35,7 @@ public class savekolh3 : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("kolh3", 1) == 1)
+        if (PlayerPrefs.GetInt("kolh3", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -51,9 +51,9 @@ public class savelak : MonoBehaviour
         {
             PlayerPrefs.SetInt("lak", 4);
         }
-        // Each check's fallback equals its compared number, so with no saved key every block
-        // matches and theNPC4 is left shown. Once the key exists, only the block whose number
-        // equals the saved value runs. A value outside 0 to 4 leaves the objects unchanged.
+        // Every check reads a missing key as 0, so with no saved key theNPC is left shown. Once the
+        // key exists, only the block whose number equals the saved value runs. A value outside 0 to
+        // 4 leaves the objects unchanged.
         if (PlayerPrefs.GetInt("lak", 0) == 0)
         {
             this.theNPC.SetActive(true);
@@ -65,7 +65,7 @@ public class savelak : MonoBehaviour
             this.theNPC6.SetActive(false);
  
         }
-        if (PlayerPrefs.GetInt("lak", 1) == 1)
+        if (PlayerPrefs.GetInt("lak", 0) == 1)
         {
             this.theNPC1.SetActive(true);
             this.theNPC.SetActive(false);
@@ -76,7 +76,7 @@ public class savelak : MonoBehaviour
             this.theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("lak", 2) == 2)
+        if (PlayerPrefs.GetInt("lak", 0) == 2)
         {
             this.theNPC2.SetActive(true);
             this.theNPC.SetActive(false);
@@ -87,7 +87,7 @@ public class savelak : MonoBehaviour
             this.theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("lak", 3) == 3)
+        if (PlayerPrefs.GetInt("lak", 0) == 3)
         {
             this.theNPC3.SetActive(true);
             this.theNPC.SetActive(false);
@@ -98,7 +98,7 @@ public class savelak : MonoBehaviour
             this.theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("lak", 4) == 4)
+        if (PlayerPrefs.GetInt("lak", 0) == 4)
         {
             this.theNPC4.SetActive(true);
             this.theNPC.SetActive(false);

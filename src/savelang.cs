@@ -62,7 +62,7 @@ public class savelang : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("langua", 1) == 1)
+        if (PlayerPrefs.GetInt("langua", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -73,7 +73,7 @@ public class savelang : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("langua", 2) == 2)
+        if (PlayerPrefs.GetInt("langua", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);

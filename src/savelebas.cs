@@ -72,7 +72,7 @@ public class savelebas : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("lebassp", 1) == 1)
+        if (PlayerPrefs.GetInt("lebassp", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -83,7 +83,7 @@ public class savelebas : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("lebassp", 2) == 2)
+        if (PlayerPrefs.GetInt("lebassp", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -93,7 +93,7 @@ public class savelebas : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("lebassp", 3) == 3)
+        if (PlayerPrefs.GetInt("lebassp", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -107,7 +107,7 @@ public class savelebas : MonoBehaviour
 
         // Later checks override earlier ones within the same frame, so this branch has the final
         // say when it matches.
-        if (PlayerPrefs.GetInt("lebassp", 4) == 4)
+        if (PlayerPrefs.GetInt("lebassp", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);

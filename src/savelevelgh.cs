@@ -70,7 +70,7 @@ public class savelevelgh : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("ghazlev", 1) == 1)
+        if (PlayerPrefs.GetInt("ghazlev", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -81,7 +81,7 @@ public class savelevelgh : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("ghazlev", 2) == 2)
+        if (PlayerPrefs.GetInt("ghazlev", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -91,7 +91,7 @@ public class savelevelgh : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("ghazlev", 3) == 3)
+        if (PlayerPrefs.GetInt("ghazlev", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -105,7 +105,7 @@ public class savelevelgh : MonoBehaviour
 
         // This is the final check, so when more than one branch matches in a frame, its result is
         // the one that stays.
-        if (PlayerPrefs.GetInt("ghazlev", 4) == 4)
+        if (PlayerPrefs.GetInt("ghazlev", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);

@@ -51,7 +51,7 @@ public class savelevelup : MonoBehaviour
 
         }
 
-        if (PlayerPrefs.GetInt("levelUP", 1) == 1)
+        if (PlayerPrefs.GetInt("levelUP", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

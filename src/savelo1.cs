@@ -55,7 +55,7 @@ public class savelo1 : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // This check comes after the one for 0, so it decides what is shown when both match.
-        if (PlayerPrefs.GetInt("savelo1", 1) == 1)
+        if (PlayerPrefs.GetInt("savelo1", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

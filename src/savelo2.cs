@@ -56,7 +56,7 @@ public class savelo2 : MonoBehaviour
         }
         // This check runs later than the one for 0, so it overrides it when both match in the same
         // frame.
-        if (PlayerPrefs.GetInt("savelo2", 1) == 1)
+        if (PlayerPrefs.GetInt("savelo2", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -47,8 +47,7 @@ public class saveloadcust : MonoBehaviour
             PlayerPrefs.SetInt(playerprefs, 3);
         }
 
-        // Each check passes its own compared value as the default. So when the key is absent, all
-        // four checks pass, and the last one leaves theNPC3 shown.
+        // Every check reads an absent key as 0, so theNPC is shown until a value is saved.
         if (PlayerPrefs.GetInt(playerprefs, 0) == 0)
         {
             theNPC.SetActive(true);
@@ -60,7 +59,7 @@ public class saveloadcust : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt(playerprefs, 1) == 1)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -71,7 +70,7 @@ public class saveloadcust : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt(playerprefs, 2) == 2)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -81,7 +80,7 @@ public class saveloadcust : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt(playerprefs, 3) == 3)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);

@@ -82,7 +82,7 @@ public class savemain : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("mainsaver", 1) == 1)
+        if (PlayerPrefs.GetInt("mainsaver", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -93,7 +93,7 @@ public class savemain : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("mainsaver", 2) == 2)
+        if (PlayerPrefs.GetInt("mainsaver", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -103,7 +103,7 @@ public class savemain : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("mainsaver", 3) == 3)
+        if (PlayerPrefs.GetInt("mainsaver", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -115,7 +115,7 @@ public class savemain : MonoBehaviour
         }
 
 
-        if (PlayerPrefs.GetInt("mainsaver", 4) == 4)
+        if (PlayerPrefs.GetInt("mainsaver", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);
@@ -128,7 +128,7 @@ public class savemain : MonoBehaviour
 
         // This repeats the check for 4 above and gives the same result, so when it matches,
         // theNPC4 ends up being the visible object.
-        if (PlayerPrefs.GetInt("mainsaver", 4) == 4)
+        if (PlayerPrefs.GetInt("mainsaver", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);
@@ -138,7 +138,7 @@ public class savemain : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("mainsaver", 5) == 5)
+        if (PlayerPrefs.GetInt("mainsaver", 0) == 5)
         {
             theNPC5.SetActive(true);
             theNPC.SetActive(false);
@@ -151,7 +151,7 @@ public class savemain : MonoBehaviour
 
         // This is the last check, so when several branches match in one frame, its result is what
         // remains.
-        if (PlayerPrefs.GetInt("mainsaver", 6) == 6)
+        if (PlayerPrefs.GetInt("mainsaver", 0) == 6)
         {
             theNPC6.SetActive(true);
             theNPC.SetActive(false);

@@ -52,8 +52,8 @@ public class savemask : MonoBehaviour
         {
             PlayerPrefs.SetInt("mask", 4);
         }
-        // Every fallback equals its compared number, so with no saved key all five blocks run and
-        // theNPC4 ends up shown. A stored value outside 0 to 4 leaves every object as it was.
+        // Every fallback is 0, so with no saved key only the first block runs and theNPC is shown.
+        // A stored value outside 0 to 4 leaves every object as it was.
         if (PlayerPrefs.GetInt("mask", 0) == 0)
         {
             this.theNPC.SetActive(true);
@@ -64,7 +64,7 @@ public class savemask : MonoBehaviour
             this.theNPC5.SetActive(false);
             this.theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("mask", 1) == 1)
+        if (PlayerPrefs.GetInt("mask", 0) == 1)
         {
             this.theNPC1.SetActive(true);
             this.theNPC.SetActive(false);
@@ -74,7 +74,7 @@ public class savemask : MonoBehaviour
             this.theNPC5.SetActive(false);
             this.theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("mask", 2) == 2)
+        if (PlayerPrefs.GetInt("mask", 0) == 2)
         {
             this.theNPC2.SetActive(true);
             this.theNPC.SetActive(false);
@@ -84,7 +84,7 @@ public class savemask : MonoBehaviour
             this.theNPC5.SetActive(false);
             this.theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("mask", 3) == 3)
+        if (PlayerPrefs.GetInt("mask", 0) == 3)
         {
             this.theNPC3.SetActive(true);
             this.theNPC.SetActive(false);
@@ -94,7 +94,7 @@ public class savemask : MonoBehaviour
             this.theNPC5.SetActive(false);
             this.theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("mask", 4) == 4)
+        if (PlayerPrefs.GetInt("mask", 0) == 4)
         {
             this.theNPC4.SetActive(true);
             this.theNPC.SetActive(false);

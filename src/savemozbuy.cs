@@ -55,7 +55,7 @@ public class savemozbuy : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // Because this check runs after the one for 0, it decides the result when both match.
-        if (PlayerPrefs.GetInt("mozbuy", 1) == 1)
+        if (PlayerPrefs.GetInt("mozbuy", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -51,9 +51,8 @@ public class saveopen : MonoBehaviour
         {
             PlayerPrefs.SetInt("ope", 4);
         }
-        // The checks below cover the values 0 to 4 and show theNPC to theNPC4. With no saved key
-        // all five match and theNPC4 is left shown. Any other stored value leaves every object as
-        // it was.
+        // The checks below cover the values 0 to 4 and show theNPC to theNPC4. A missing key reads
+        // as 0 and shows theNPC. Any other stored value leaves every object as it was.
         if (PlayerPrefs.GetInt("ope", 0) == 0)
         {
             this.theNPC.SetActive(true);
@@ -64,7 +63,7 @@ public class saveopen : MonoBehaviour
             this.theNPC5.SetActive(false);
             this.theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("ope", 1) == 1)
+        if (PlayerPrefs.GetInt("ope", 0) == 1)
         {
             this.theNPC1.SetActive(true);
             this.theNPC.SetActive(false);
@@ -74,7 +73,7 @@ public class saveopen : MonoBehaviour
             this.theNPC5.SetActive(false);
             this.theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("ope", 2) == 2)
+        if (PlayerPrefs.GetInt("ope", 0) == 2)
         {
             this.theNPC2.SetActive(true);
             this.theNPC.SetActive(false);
@@ -84,7 +83,7 @@ public class saveopen : MonoBehaviour
             this.theNPC5.SetActive(false);
             this.theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("ope", 3) == 3)
+        if (PlayerPrefs.GetInt("ope", 0) == 3)
         {
             this.theNPC3.SetActive(true);
             this.theNPC.SetActive(false);
@@ -94,7 +93,7 @@ public class saveopen : MonoBehaviour
             this.theNPC5.SetActive(false);
             this.theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("ope", 4) == 4)
+        if (PlayerPrefs.GetInt("ope", 0) == 4)
         {
             this.theNPC4.SetActive(true);
             this.theNPC.SetActive(false);

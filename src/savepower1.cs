@@ -45,8 +45,7 @@ public class savepower1 : MonoBehaviour
 		{
             PlayerPrefs.SetInt("pow1b", 4);
         }
-		// Each check uses its own value as the default. With no saved key, every check matches and
-		// theNPC4 ends up shown.
+		// Every check reads a missing key as 0, so with no saved key theNPC is shown.
 		if (PlayerPrefs.GetInt("pow1b",0)==0)
 		{
 			theNPC.SetActive(true);
@@ -60,7 +59,7 @@ public class savepower1 : MonoBehaviour
 		
 		// Later blocks override earlier ones, so the saved value 0 to 4 picks exactly one of
 		// theNPC to theNPC4. theNPC5 and theNPC6 are always hidden.
-		if (PlayerPrefs.GetInt("pow1b",1)==1)
+		if (PlayerPrefs.GetInt("pow1b",0)==1)
 		{
 			theNPC1.SetActive(true);
 			theNPC.SetActive(false);
@@ -71,7 +70,7 @@ public class savepower1 : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("pow1b",2)==2)
+		if (PlayerPrefs.GetInt("pow1b",0)==2)
 		{
 			theNPC2.SetActive(true);
 			theNPC.SetActive(false);
@@ -82,7 +81,7 @@ public class savepower1 : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("pow1b",3)==3)
+		if (PlayerPrefs.GetInt("pow1b",0)==3)
 		{
 			theNPC3.SetActive(true);
 			theNPC.SetActive(false);
@@ -93,7 +92,7 @@ public class savepower1 : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("pow1b",4)==4)
+		if (PlayerPrefs.GetInt("pow1b",0)==4)
 		{
 			theNPC4.SetActive(true);
 			theNPC.SetActive(false);

@@ -44,8 +44,7 @@ public class savepower2 : MonoBehaviour
 		{
             PlayerPrefs.SetInt("pow2", 4);
         }
-		// The default passed to each GetInt equals the value it tests. A missing key therefore
-		// passes every check, and theNPC4 wins as the last match.
+		// Every GetInt falls back to 0, so a missing key shows theNPC.
 		if (PlayerPrefs.GetInt("pow2",0)==0)
 		{
 			theNPC.SetActive(true);
@@ -59,7 +58,7 @@ public class savepower2 : MonoBehaviour
 		
 		// Blocks run in order and each one hides the rest, so exactly one of theNPC to theNPC4
 		// stays active. theNPC5 and theNPC6 are always kept off.
-		if (PlayerPrefs.GetInt("pow2",1)==1)
+		if (PlayerPrefs.GetInt("pow2",0)==1)
 		{
 			theNPC1.SetActive(true);
 			theNPC.SetActive(false);
@@ -70,7 +69,7 @@ public class savepower2 : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("pow2",2)==2)
+		if (PlayerPrefs.GetInt("pow2",0)==2)
 		{
 			theNPC2.SetActive(true);
 			theNPC.SetActive(false);
@@ -81,7 +80,7 @@ public class savepower2 : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("pow2",3)==3)
+		if (PlayerPrefs.GetInt("pow2",0)==3)
 		{
 			theNPC3.SetActive(true);
 			theNPC.SetActive(false);
@@ -92,7 +91,7 @@ public class savepower2 : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("pow2",4)==4)
+		if (PlayerPrefs.GetInt("pow2",0)==4)
 		{
 			theNPC4.SetActive(true);
 			theNPC.SetActive(false);

@@ -56,7 +56,7 @@ public class saver10 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("rev10", 1) == 1)
+        if (PlayerPrefs.GetInt("rev10", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -56,7 +56,7 @@ public class saver4 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("rev4", 1) == 1)
+        if (PlayerPrefs.GetInt("rev4", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -56,7 +56,7 @@ public class saver5 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("rev5", 1) == 1)
+        if (PlayerPrefs.GetInt("rev5", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -56,7 +56,7 @@ public class saver8 : MonoBehaviour
             theNPC6.SetActive(false);
 
         }
-        if (PlayerPrefs.GetInt("rev8", 1) == 1)
+        if (PlayerPrefs.GetInt("rev8", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

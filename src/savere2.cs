@@ -35,8 +35,7 @@ public class savere2 : MonoBehaviour
             PlayerPrefs.SetInt("re2save", 1);
         }
 
-        // An absent key passes both checks because each default matches its value. The second
-        // check runs last, so theNPC1 ends up shown.
+        // An absent key reads as 0 in both checks, so theNPC stays shown.
         if (PlayerPrefs.GetInt("re2save", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -48,7 +47,7 @@ public class savere2 : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("re2save", 1) == 1)
+        if (PlayerPrefs.GetInt("re2save", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -37,8 +37,7 @@ public class savere2v : MonoBehaviour
             PlayerPrefs.SetInt("re2savevvv", 1);
         }
 
-        // With the key absent, both checks pass. The later one runs last, so theNPC1 is what
-        // shows.
+        // An absent key reads as 0 in both checks, so theNPC is what shows.
         if (PlayerPrefs.GetInt("re2savevvv", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -50,7 +49,7 @@ public class savere2v : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("re2savevvv", 1) == 1)
+        if (PlayerPrefs.GetInt("re2savevvv", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

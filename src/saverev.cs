@@ -36,8 +36,7 @@ public class saverev : MonoBehaviour
             PlayerPrefs.SetInt(playerprefs, 1);
         }
 
-        // Each default equals its compared value, so an absent key passes both checks. The second
-        // one leaves theNPC1 active.
+        // An absent key reads as 0 in both checks, so theNPC stays active.
         if (PlayerPrefs.GetInt(playerprefs, 0) == 0)
         {
             theNPC.SetActive(true);
@@ -49,7 +48,7 @@ public class saverev : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt(playerprefs, 1) == 1)
+        if (PlayerPrefs.GetInt(playerprefs, 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

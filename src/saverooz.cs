@@ -47,7 +47,7 @@ public class saverooz : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // This check runs after the one for 0 and overrides it when both match.
-        if (PlayerPrefs.GetInt("roozandshab", 1) == 1)
+        if (PlayerPrefs.GetInt("roozandshab", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -49,7 +49,7 @@ public class saveroozb : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // This check comes second, so it overrides the one for 0 when both match.
-        if (PlayerPrefs.GetInt("roozandshab", 1) == 1)
+        if (PlayerPrefs.GetInt("roozandshab", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -37,8 +37,7 @@ public class savesarbazi : MonoBehaviour
             PlayerPrefs.SetInt("sarbazi", 1);
         }
 
-        // A missing key passes both checks because the defaults match. The later check leaves
-        // theNPC1 visible.
+        // A missing key reads as 0 in both checks, so theNPC stays visible.
         if (PlayerPrefs.GetInt("sarbazi", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -50,7 +49,7 @@ public class savesarbazi : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("sarbazi", 1) == 1)
+        if (PlayerPrefs.GetInt("sarbazi", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

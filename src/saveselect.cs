@@ -36,8 +36,7 @@ public class saveselect : MonoBehaviour
             PlayerPrefs.SetInt("selectsaver", 1);
         }
 
-        // When the key is absent, both checks pass through their defaults. The second check runs
-        // last, so theNPC1 ends up shown.
+        // When the key is absent, both checks read 0, so theNPC stays shown.
         if (PlayerPrefs.GetInt("selectsaver", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -49,7 +48,7 @@ public class saveselect : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("selectsaver", 1) == 1)
+        if (PlayerPrefs.GetInt("selectsaver", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -55,7 +55,7 @@ public class savesham1 : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // This runs after the check for 0, so it decides the result when both match.
-        if (PlayerPrefs.GetInt("sham1save", 1) == 1)
+        if (PlayerPrefs.GetInt("sham1save", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

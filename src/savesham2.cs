@@ -55,7 +55,7 @@ public class savesham2 : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // This check comes later, so it overrides the branch for 0 when both match.
-        if (PlayerPrefs.GetInt("sham2save", 1) == 1)
+        if (PlayerPrefs.GetInt("sham2save", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

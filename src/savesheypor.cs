@@ -36,8 +36,7 @@ public class savesheypor : MonoBehaviour
             PlayerPrefs.SetInt("savesheypor", 1);
         }
 
-        // An absent key satisfies both checks because the defaults equal the compared values. The
-        // later check leaves theNPC1 active.
+        // An absent key reads as 0 in both checks, so theNPC stays active.
         if (PlayerPrefs.GetInt("savesheypor", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -49,7 +48,7 @@ public class savesheypor : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("savesheypor", 1) == 1)
+        if (PlayerPrefs.GetInt("savesheypor", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -55,7 +55,7 @@ public class savesibbuy : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // This runs after the check for 0 and decides what is shown when both match.
-        if (PlayerPrefs.GetInt("sibbuysave", 1) == 1)
+        if (PlayerPrefs.GetInt("sibbuysave", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

@@ -50,8 +50,7 @@ public class saveskin : MonoBehaviour
             PlayerPrefs.SetInt("skinpocker", 4);
         }
 
-        // Every check uses its compared value as the default, so a missing key passes all five.
-        // The last check leaves theNPC4 shown.
+        // Every check reads a missing key as 0, so theNPC is shown until a skin is saved.
         if (PlayerPrefs.GetInt("skinpocker", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -63,7 +62,7 @@ public class saveskin : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("skinpocker", 1) == 1)
+        if (PlayerPrefs.GetInt("skinpocker", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -74,7 +73,7 @@ public class saveskin : MonoBehaviour
             theNPC6.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("skinpocker", 2) == 2)
+        if (PlayerPrefs.GetInt("skinpocker", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -84,7 +83,7 @@ public class saveskin : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("skinpocker", 3) == 3)
+        if (PlayerPrefs.GetInt("skinpocker", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -94,7 +93,7 @@ public class saveskin : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("skinpocker", 4) == 4)
+        if (PlayerPrefs.GetInt("skinpocker", 0) == 4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);

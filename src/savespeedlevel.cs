@@ -60,7 +60,7 @@ public class savespeedlevel : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("speedlevel", 1) == 1)
+        if (PlayerPrefs.GetInt("speedlevel", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -73,7 +73,7 @@ public class savespeedlevel : MonoBehaviour
 
         // This is the last check, so when several branches match, its result is the one that
         // remains.
-        if (PlayerPrefs.GetInt("speedlevel", 2) == 2)
+        if (PlayerPrefs.GetInt("speedlevel", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);

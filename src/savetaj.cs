@@ -44,8 +44,7 @@ public class savetaj : MonoBehaviour
 		{
             PlayerPrefs.SetInt("taj", 4);
         }
-		// Every check defaults to its own tested value. If "taj" was never saved, all five blocks
-		// match and theNPC4 ends up active.
+		// Every check reads a missing key as 0. If "taj" was never saved, theNPC is the one active.
 		if (PlayerPrefs.GetInt("taj",0)==0)
 		{
 			theNPC.SetActive(true);
@@ -59,7 +58,7 @@ public class savetaj : MonoBehaviour
 		
 		// A later matching block overrides an earlier one, so each value 0 to 4 shows a single
 		// object. theNPC5 and theNPC6 are always hidden.
-		if (PlayerPrefs.GetInt("taj",1)==1)
+		if (PlayerPrefs.GetInt("taj",0)==1)
 		{
 			theNPC1.SetActive(true);
 			theNPC.SetActive(false);
@@ -70,7 +69,7 @@ public class savetaj : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("taj",2)==2)
+		if (PlayerPrefs.GetInt("taj",0)==2)
 		{
 			theNPC2.SetActive(true);
 			theNPC.SetActive(false);
@@ -81,7 +80,7 @@ public class savetaj : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("taj",3)==3)
+		if (PlayerPrefs.GetInt("taj",0)==3)
 		{
 			theNPC3.SetActive(true);
 			theNPC.SetActive(false);
@@ -92,7 +91,7 @@ public class savetaj : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("taj",4)==4)
+		if (PlayerPrefs.GetInt("taj",0)==4)
 		{
 			theNPC4.SetActive(true);
 			theNPC.SetActive(false);

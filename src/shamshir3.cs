@@ -55,7 +55,7 @@ public class shamshir3 : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // This check runs after the one for 0, so it overrides it when both match.
-        if (PlayerPrefs.GetInt("sham3save", 1) == 1)
+        if (PlayerPrefs.GetInt("sham3save", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);

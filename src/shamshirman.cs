@@ -42,8 +42,7 @@ public class shamshirman : MonoBehaviour
 
 
 
-        // When "shamman" is absent, each check's default equals its own value, so all three pass
-        // and theNPC2 stays active.
+        // When "shamman" is absent, each check reads 0, so theNPC stays active.
         if (PlayerPrefs.GetInt("shamman", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -55,7 +54,7 @@ public class shamshirman : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // Checks run in order, and each active branch hides the others, so the last match decides.
-        if (PlayerPrefs.GetInt("shamman", 1) == 1)
+        if (PlayerPrefs.GetInt("shamman", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -65,7 +64,7 @@ public class shamshirman : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("shamman", 2) == 2)
+        if (PlayerPrefs.GetInt("shamman", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);

@@ -67,7 +67,7 @@ public class skinsaver : MonoBehaviour
              theNPC5.SetActive(false);
              theNPC6.SetActive(false);
         }
-         if (PlayerPrefs.GetInt("skinsaver",1) == 1)
+         if (PlayerPrefs.GetInt("skinsaver",0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -77,7 +77,7 @@ public class skinsaver : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-         if (PlayerPrefs.GetInt("skinsaver",2) == 2)
+         if (PlayerPrefs.GetInt("skinsaver",0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -87,7 +87,7 @@ public class skinsaver : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-         if (PlayerPrefs.GetInt("skinsaver",3) == 3)
+         if (PlayerPrefs.GetInt("skinsaver",0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);
@@ -97,7 +97,7 @@ public class skinsaver : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-         if (PlayerPrefs.GetInt("skinsaver",4) ==4)
+         if (PlayerPrefs.GetInt("skinsaver",0) ==4)
         {
             theNPC4.SetActive(true);
             theNPC.SetActive(false);
@@ -107,7 +107,7 @@ public class skinsaver : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("skinsaver",5) == 5)
+        if (PlayerPrefs.GetInt("skinsaver",0) == 5)
         {
             theNPC5.SetActive(true);
             theNPC.SetActive(false);
@@ -117,7 +117,7 @@ public class skinsaver : MonoBehaviour
             theNPC4.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("skinsaver",6) == 6)
+        if (PlayerPrefs.GetInt("skinsaver",0) == 6)
         {
             theNPC6.SetActive(true);
             theNPC.SetActive(false);

@@ -42,8 +42,7 @@ public class spiderman : MonoBehaviour
 		{
 			PlayerPrefs.SetInt("spid", 4);
         }
-		// Each GetInt defaults to the value it tests. With no saved "spid", every block matches
-		// and theNPC4 is what remains shown.
+		// Each GetInt falls back to 0. With no saved "spid", theNPC is what remains shown.
 		if (PlayerPrefs.GetInt("spid",0)==0)
 		{
 			theNPC.SetActive(true);
@@ -57,7 +56,7 @@ public class spiderman : MonoBehaviour
 		
 		// Because each block hides all others and later blocks override earlier ones, exactly one
 		// of theNPC to theNPC4 is active. theNPC5 and theNPC6 always stay off.
-		if (PlayerPrefs.GetInt("spid",1)==1)
+		if (PlayerPrefs.GetInt("spid",0)==1)
 		{
 			theNPC1.SetActive(true);
 			theNPC.SetActive(false);
@@ -68,7 +67,7 @@ public class spiderman : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("spid",2)==2)
+		if (PlayerPrefs.GetInt("spid",0)==2)
 		{
 			theNPC2.SetActive(true);
 			theNPC.SetActive(false);
@@ -79,7 +78,7 @@ public class spiderman : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("spid",3)==3)
+		if (PlayerPrefs.GetInt("spid",0)==3)
 		{
 			theNPC3.SetActive(true);
 			theNPC.SetActive(false);
@@ -90,7 +89,7 @@ public class spiderman : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("spid",4)==4)
+		if (PlayerPrefs.GetInt("spid",0)==4)
 		{
 			theNPC4.SetActive(true);
 			theNPC.SetActive(false);

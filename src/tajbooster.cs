@@ -42,8 +42,7 @@ public class tajbooster : MonoBehaviour
 		{
             PlayerPrefs.SetInt("tajboo", 4);
         }
-		// The default in each check equals its tested value. A missing "tajboo" key therefore
-		// matches all five checks and leaves theNPC4 shown.
+		// Each check falls back to 0, so a missing "tajboo" key leaves theNPC shown.
 		if (PlayerPrefs.GetInt("tajboo",0)==0)
 		{
 			theNPC.SetActive(true);
@@ -57,7 +56,7 @@ public class tajbooster : MonoBehaviour
 		
 		// Later blocks override earlier ones, so values 0 to 4 map to theNPC to theNPC4 one to
 		// one. theNPC5 and theNPC6 are always hidden.
-		if (PlayerPrefs.GetInt("tajboo",1)==1)
+		if (PlayerPrefs.GetInt("tajboo",0)==1)
 		{
 			theNPC1.SetActive(true);
 			theNPC.SetActive(false);
@@ -68,7 +67,7 @@ public class tajbooster : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("tajboo",2)==2)
+		if (PlayerPrefs.GetInt("tajboo",0)==2)
 		{
 			theNPC2.SetActive(true);
 			theNPC.SetActive(false);
@@ -79,7 +78,7 @@ public class tajbooster : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("tajboo",3)==3)
+		if (PlayerPrefs.GetInt("tajboo",0)==3)
 		{
 			theNPC3.SetActive(true);
 			theNPC.SetActive(false);
@@ -90,7 +89,7 @@ public class tajbooster : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("tajboo",4)==4)
+		if (PlayerPrefs.GetInt("tajboo",0)==4)
 		{
 			theNPC4.SetActive(true);
 			theNPC.SetActive(false);

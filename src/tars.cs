@@ -42,8 +42,7 @@ public class tars : MonoBehaviour
 		{
             PlayerPrefs.SetInt("tars", 4);
         }
-		// Each check falls back to the value it compares against. With no saved "tars", every
-		// block matches and theNPC4 stays active.
+		// Each check falls back to 0. With no saved "tars", theNPC stays active.
 		if (PlayerPrefs.GetInt("tars",0)==0)
 		{
 			theNPC.SetActive(true);
@@ -57,7 +56,7 @@ public class tars : MonoBehaviour
 		
 		// Each matching block hides the others and a later match overrides, so one object shows
 		// per value 0 to 4. theNPC5 and theNPC6 are always off.
-		if (PlayerPrefs.GetInt("tars",1)==1)
+		if (PlayerPrefs.GetInt("tars",0)==1)
 		{
 			theNPC1.SetActive(true);
 			theNPC.SetActive(false);
@@ -68,7 +67,7 @@ public class tars : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("tars",2)==2)
+		if (PlayerPrefs.GetInt("tars",0)==2)
 		{
 			theNPC2.SetActive(true);
 			theNPC.SetActive(false);
@@ -79,7 +78,7 @@ public class tars : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("tars",3)==3)
+		if (PlayerPrefs.GetInt("tars",0)==3)
 		{
 			theNPC3.SetActive(true);
 			theNPC.SetActive(false);
@@ -90,7 +89,7 @@ public class tars : MonoBehaviour
 			theNPC6.SetActive(false);
 		}
 		
-		if (PlayerPrefs.GetInt("tars",4)==4)
+		if (PlayerPrefs.GetInt("tars",0)==4)
 		{
 			theNPC4.SetActive(true);
 			theNPC.SetActive(false);

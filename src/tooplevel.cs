@@ -46,8 +46,7 @@ public class tooplevel : MonoBehaviour
 
 
 
-        // With no saved key, each check's default matches its value, so every branch runs and
-        // theNPC3 ends up shown.
+        // With no saved key, each check reads 0, so theNPC is the one shown.
         if (PlayerPrefs.GetInt("tooplevel", 0) == 0)
         {
             theNPC.SetActive(true);
@@ -58,7 +57,7 @@ public class tooplevel : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("tooplevel", 1) == 1)
+        if (PlayerPrefs.GetInt("tooplevel", 0) == 1)
         {
             theNPC1.SetActive(true);
             theNPC.SetActive(false);
@@ -68,7 +67,7 @@ public class tooplevel : MonoBehaviour
             theNPC5.SetActive(false);
             theNPC6.SetActive(false);
         }
-        if (PlayerPrefs.GetInt("tooplevel", 2) == 2)
+        if (PlayerPrefs.GetInt("tooplevel", 0) == 2)
         {
             theNPC2.SetActive(true);
             theNPC.SetActive(false);
@@ -79,7 +78,7 @@ public class tooplevel : MonoBehaviour
             theNPC6.SetActive(false);
         }
         // Only levels 0 to 3 are handled; any other saved value leaves the models as they were.
-        if (PlayerPrefs.GetInt("tooplevel", 3) == 3)
+        if (PlayerPrefs.GetInt("tooplevel", 0) == 3)
         {
             theNPC3.SetActive(true);
             theNPC.SetActive(false);

@@ -83,6 +83,21 @@ public class ChoiceTests
         Assert.False(faq.theNPC.activeSelf);
     }
 
+    [Fact]
+    public void WithNoStoredChoiceSaversAndLoadersShowTheirFirstObjectAndKeepIt()
+    {
+        Scene.Boot();
+        var saver = Scene.Add<saver5>();
+        var tiers = Scene.Add<savemain>();
+        var loader = Scene.Add<lodfog>();
+        var first = saver.theNPC.AddComponent<Switches>();
+        Host.RunFrames(2);
+
+        Assert.True(saver.theNPC.activeSelf && tiers.theNPC.activeSelf && loader.theNPC.activeSelf);
+        Assert.False(saver.theNPC1.activeSelf || tiers.theNPC6.activeSelf || loader.theNPC2.activeSelf);
+        Assert.Equal(0, first.off);
+    }
+
     sealed class Switches : MonoBehaviour { public int off; void OnDisable() => off++; }
 
     [Fact]
@@ -92,7 +107,7 @@ public class ChoiceTests
         var saver = Scene.Add<saveba>();
         GameObject[] stages = typeof(saveba).GetFields().Where(f => f.FieldType == typeof(GameObject)).Select(f => (GameObject)f.GetValue(saver)).ToArray();
         Host.Frame();
-        Assert.Equal(new[] { saver.theNPC33 }, stages.Where(o => o.activeSelf));
+        Assert.Equal(new[] { saver.theNPC }, stages.Where(o => o.activeSelf));
 
         saver.level11 = true;
         Host.Frame();
