@@ -27,22 +27,22 @@ public class CleanDaysTracker : MonoBehaviour
         if (PlayerPrefs.HasKey("StartDate"))
         {
             string savedStartDate = PlayerPrefs.GetString("StartDate");
-            // The start date is written with DateTime.ToString and read with DateTime.Parse, so
-            // both use the current culture's format.
-            startDate = DateTime.Parse(savedStartDate);
+            // The start date is written with DateTime.ToString and read with DateTime.Parse, both
+            // in the invariant culture, so a change of device culture still reads it.
+            startDate = DateTime.Parse(savedStartDate, System.Globalization.CultureInfo.InvariantCulture);
         }
         else
         {
             // If not found, set the start date as today
             startDate = DateTime.Now;
-            PlayerPrefs.SetString("StartDate", startDate.ToString());
+            PlayerPrefs.SetString("StartDate", startDate.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
         // Retrieve the last animation date from PlayerPrefs
         if (PlayerPrefs.HasKey("LastAnimationDate"))
         {
             string savedLastAnimationDate = PlayerPrefs.GetString("LastAnimationDate");
-            lastAnimationDate = DateTime.Parse(savedLastAnimationDate);
+            lastAnimationDate = DateTime.Parse(savedLastAnimationDate, System.Globalization.CultureInfo.InvariantCulture);
         }
         else
         {
@@ -84,7 +84,7 @@ public class CleanDaysTracker : MonoBehaviour
 
             // Save the current date as the last animation date
             lastAnimationDate = DateTime.Now;
-            PlayerPrefs.SetString("LastAnimationDate", lastAnimationDate.ToString());
+            PlayerPrefs.SetString("LastAnimationDate", lastAnimationDate.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
     }
 
@@ -95,7 +95,7 @@ public class CleanDaysTracker : MonoBehaviour
     {
         // Reset the start date to today
         startDate = DateTime.Now;
-        PlayerPrefs.SetString("StartDate", startDate.ToString());
+        PlayerPrefs.SetString("StartDate", startDate.ToString(System.Globalization.CultureInfo.InvariantCulture));
         UpdateDaysClean();
     }
 

@@ -25,9 +25,9 @@ public class reward : MonoBehaviour
         if (PlayerPrefs.HasKey(lastLoginTimeKey))
         {
             string lastLoginTime = PlayerPrefs.GetString(lastLoginTimeKey);
-            // The time was saved as local time text in the current culture's format and is read
-            // back with Parse in the same culture.
-            System.TimeSpan timeSinceLastLogin = System.DateTime.Now - System.DateTime.Parse(lastLoginTime);
+            // The time was saved as local time text in the invariant culture and is read back with
+            // Parse in the same culture.
+            System.TimeSpan timeSinceLastLogin = System.DateTime.Now - System.DateTime.Parse(lastLoginTime, System.Globalization.CultureInfo.InvariantCulture);
             // The cast truncates, so 4 hours 59 minutes counts as 4 and fails the check. At least
             // 5 whole hours are needed.
             int hoursSinceLastLogin = (int)timeSinceLastLogin.TotalHours;
@@ -76,7 +76,7 @@ public class reward : MonoBehaviour
 
     public void SaveLastLoginTime()
     {
-        string currentTime = System.DateTime.Now.ToString();
+        string currentTime = System.DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture);
         PlayerPrefs.SetString(lastLoginTimeKey, currentTime);
         PlayerPrefs.Save();
     }

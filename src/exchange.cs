@@ -30,10 +30,10 @@ public class exchange : MonoBehaviour
         if (PlayerPrefs.HasKey(lastLoginTimeKey))
         {
             string lastLoginTimeString = PlayerPrefs.GetString(lastLoginTimeKey);
-            // DateTime.Parse reads the text written by DateTime.Now.ToString() under the device
-            // culture. If the culture changes between launches, the parse can throw and Start
-            // stops before the login time is saved.
-            DateTime lastLoginTime = DateTime.Parse(lastLoginTimeString);
+            // DateTime.Parse reads the text written by DateTime.Now.ToString in the invariant
+            // culture, so a culture change between launches does not stop Start before the login
+            // time is saved.
+            DateTime lastLoginTime = DateTime.Parse(lastLoginTimeString, System.Globalization.CultureInfo.InvariantCulture);
             TimeSpan timeSinceLastLogin = DateTime.Now - lastLoginTime;
             // Casting to int truncates, so 13 hours 59 minutes counts as 13 and does not pass the
             // check below; the animation needs at least 14 whole hours.
@@ -89,7 +89,7 @@ public class exchange : MonoBehaviour
     }
     public void SaveLastLoginTime()
     {
-        string lastLoginTimeString = DateTime.Now.ToString();
+        string lastLoginTimeString = DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture);
         PlayerPrefs.SetString(lastLoginTimeKey, lastLoginTimeString);
         PlayerPrefs.Save();
     }

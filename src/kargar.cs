@@ -27,9 +27,9 @@ public class kargar : MonoBehaviour
         if (PlayerPrefs.HasKey(lastLoginTimeKey))
         {
             string lastLoginTime = PlayerPrefs.GetString(lastLoginTimeKey);
-            // Parsed with the current culture, matching how SaveLastLoginTime writes it; a culture
-            // change between sessions can make Parse throw.
-            TimeSpan timeSinceLastLogin = DateTime.Now - DateTime.Parse(lastLoginTime);
+            // Parsed in the invariant culture, matching how SaveLastLoginTime writes it, so a
+            // culture change between sessions still reads it.
+            TimeSpan timeSinceLastLogin = DateTime.Now - DateTime.Parse(lastLoginTime, System.Globalization.CultureInfo.InvariantCulture);
 
             // Truncated toward zero: 5h59m counts as 5 hours.
             int hoursSinceLastLogin = (int)timeSinceLastLogin.TotalHours;
@@ -99,9 +99,9 @@ public class kargar : MonoBehaviour
     // تابع ذخیره زمان آخرین ورود به بازی
     public void SaveLastLoginTime()
     {
-        // Local time in current-culture format, which must stay readable by the DateTime.Parse in
+        // Local time in invariant-culture format, which must stay readable by the DateTime.Parse in
         // Start.
-        string currentTime = DateTime.Now.ToString();
+        string currentTime = DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture);
         PlayerPrefs.SetString(lastLoginTimeKey, currentTime);
         PlayerPrefs.Save();
     }

@@ -27,8 +27,8 @@ public class kidjob : MonoBehaviour
         if (PlayerPrefs.HasKey(lastLoginTimeKey))
         {
             string lastLoginTimeString = PlayerPrefs.GetString(lastLoginTimeKey);
-            // Culture-dependent parsing, matching DateTime.Now.ToString in SaveLastLoginTime.
-            DateTime lastLoginTime = DateTime.Parse(lastLoginTimeString);
+            // Invariant-culture parsing, matching DateTime.Now.ToString in SaveLastLoginTime.
+            DateTime lastLoginTime = DateTime.Parse(lastLoginTimeString, System.Globalization.CultureInfo.InvariantCulture);
             TimeSpan elapsedTime = DateTime.Now - lastLoginTime;
             // Truncated to whole hours. A negative elapsed time, from a clock set back, gives
             // nothing.
@@ -97,7 +97,7 @@ public class kidjob : MonoBehaviour
     // ذخیره زمان آخرین ورود به بازی
     public void SaveLastLoginTime()
     {
-        string currentTime = DateTime.Now.ToString();
+        string currentTime = DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture);
         PlayerPrefs.SetString(lastLoginTimeKey, currentTime);
         PlayerPrefs.Save();
     }

@@ -16,7 +16,7 @@ public class moozedaramad : MonoBehaviour
     private int coinCount;
 
     /// <summary>
-    /// Stores the time of the last visit as a string; its format depends on the device culture.
+    /// Stores the time of the last visit as a string in the invariant culture.
     /// </summary>
     private const string lastLoginTimeKey = "mozelogintime";
 
@@ -29,9 +29,9 @@ public class moozedaramad : MonoBehaviour
         if (PlayerPrefs.HasKey(lastLoginTimeKey))
         {
             string lastLoginTimeString = PlayerPrefs.GetString(lastLoginTimeKey);
-            // Parse reads the saved time with the current culture, so a changed locale or a bad
+            // Parse reads the saved time in the invariant culture it was written in, so only a bad
             // value throws here.
-            DateTime lastLoginTime = DateTime.Parse(lastLoginTimeString);
+            DateTime lastLoginTime = DateTime.Parse(lastLoginTimeString, System.Globalization.CultureInfo.InvariantCulture);
             TimeSpan timeDifference = DateTime.Now - lastLoginTime;
 
             // Example: if the last visit was 90 minutes ago, a1 shows; if it was 30 minutes ago,
@@ -86,7 +86,7 @@ public class moozedaramad : MonoBehaviour
 
     public void SaveLastLoginTime()
     {
-        string currentTime = DateTime.Now.ToString();
+        string currentTime = DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture);
         PlayerPrefs.SetString(lastLoginTimeKey, currentTime);
         PlayerPrefs.Save();
     }

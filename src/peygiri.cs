@@ -29,9 +29,9 @@ public class peygiri : MonoBehaviour
         if (PlayerPrefs.HasKey(lastLoginTimeKey))
         {
             string lastLoginTimeString = PlayerPrefs.GetString(lastLoginTimeKey);
-            // DateTime.Parse uses the current culture, so the saved string must be read back under
-            // the same format in which ToString wrote it.
-            DateTime lastLoginTime = DateTime.Parse(lastLoginTimeString);
+            // DateTime.Parse reads the saved string in the invariant culture in which ToString
+            // wrote it, whatever the device culture.
+            DateTime lastLoginTime = DateTime.Parse(lastLoginTimeString, System.Globalization.CultureInfo.InvariantCulture);
             TimeSpan elapsedTime = DateTime.Now - lastLoginTime;
 
             
@@ -90,7 +90,7 @@ public class peygiri : MonoBehaviour
     public void SaveLastLoginTime()
     {
         // Start calls this on every launch, so the next bonus counts from this login.
-        string currentTime = DateTime.Now.ToString();
+        string currentTime = DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture);
         PlayerPrefs.SetString(lastLoginTimeKey, currentTime);
         PlayerPrefs.Save();
     }

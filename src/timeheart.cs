@@ -32,7 +32,7 @@ public class timeheart : MonoBehaviour
             string lastLoginTime = PlayerPrefs.GetString(lastLoginTimeKey);
             // Reads back the text written by SaveLastLoginTime, so both sides must keep the same
             // date format.
-            System.DateTime lastLogin = System.DateTime.Parse(lastLoginTime);
+            System.DateTime lastLogin = System.DateTime.Parse(lastLoginTime, System.Globalization.CultureInfo.InvariantCulture);
             System.TimeSpan timeSinceLastLogin = System.DateTime.Now - lastLogin;
 
             // Example: a last login 90 minutes ago gives 1.5 hours, so "addh" plays. The current
@@ -86,7 +86,7 @@ public class timeheart : MonoBehaviour
     public void SaveLastLoginTime()
     {
         // ذخیره زمان ورود کاربر به عنوان اخرین زمان ورود
-        string currentTime = System.DateTime.Now.ToString();
+        string currentTime = System.DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture);
         PlayerPrefs.SetString(lastLoginTimeKey, currentTime);
         PlayerPrefs.Save();
     }

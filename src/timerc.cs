@@ -3,8 +3,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Ten-minute default countdown. Elapsed wall-clock time since the last pause or focus loss is
-/// subtracted, so the timer keeps running while the app is away.
+/// Ten-minute default countdown. Wall-clock time since the countdown began is subtracted, and
+/// that moment is kept across sessions, so the timer keeps running while the app is away.
 /// </summary>
 public class timerc : MonoBehaviour
 {
@@ -18,7 +18,7 @@ public class timerc : MonoBehaviour
 
 
     private float timeLeft; // زمان باقی‌مانده از شمارش معکوس
-    private DateTime lastExitTime; // زمانی که برنامه بسته شده است
+    private DateTime lastExitTime; // when the countdown began, kept across sessions
 
     private void Start()
     {
@@ -27,9 +27,9 @@ public class timerc : MonoBehaviour
         if (PlayerPrefs.HasKey("LastExitTimeeee"))
         {
             string lastExitTimestr = PlayerPrefs.GetString("LastExitTimeeee");
-            // The saved time is parsed under the current culture, the same as in exchange; a
-            // culture change can make this throw.
-            lastExitTime = DateTime.Parse(lastExitTimestr);
+            // The saved time is parsed in the invariant culture, the same as in exchange, so a
+            // culture change does not break it.
+            lastExitTime = DateTime.Parse(lastExitTimestr, System.Globalization.CultureInfo.InvariantCulture);
         }
         else
         {
@@ -90,8 +90,8 @@ public class timerc : MonoBehaviour
     }
 
     /// <summary>
-    /// Example: 600 seconds minus 250 seconds away leaves 350. Time is measured from the last saved
-    /// exit, not from when the countdown began.
+    /// Example: 250 seconds after the countdown began, 350 of 600 are left, whether or not the app
+    /// was away in between.
     /// </summary>
     private void CalculateTimeLeft()
     {
@@ -109,7 +109,7 @@ public class timerc : MonoBehaviour
 
     private void SaveLastExitTime()
     {
-        string lastExitTimeString = DateTime.Now.ToString();
+        string lastExitTimeString = lastExitTime.ToString(System.Globalization.CultureInfo.InvariantCulture);
         PlayerPrefs.SetString("LastExitTimeeee", lastExitTimeString);
         PlayerPrefs.Save();
     }

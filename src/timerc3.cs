@@ -21,9 +21,9 @@ public class timerc3 : MonoBehaviour
         if (PlayerPrefs.HasKey("LastExitTimeeee3"))
         {
             string lastExitTimeString = PlayerPrefs.GetString("LastExitTimeeee3");
-            // ToString and Parse both use the current culture. A stored string that fails to parse
-            // under it throws here.
-            lastExitTime = System.DateTime.Parse(lastExitTimeString);
+            // ToString and Parse both use the invariant culture. A stored string that fails to
+            // parse throws here.
+            lastExitTime = System.DateTime.Parse(lastExitTimeString, System.Globalization.CultureInfo.InvariantCulture);
         }
         else
         {
@@ -84,11 +84,11 @@ public class timerc3 : MonoBehaviour
         }
     }
 
-    // ذخیره زمان آخرین خروج از حالت فعال
+    // Saves when the countdown began, so the next session counts on from it.
     private void SaveLastExitTime()
     {
-        string currentTime = System.DateTime.Now.ToString();
-        PlayerPrefs.SetString("LastExitTimeeee3", currentTime);
+        string startTime = lastExitTime.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        PlayerPrefs.SetString("LastExitTimeeee3", startTime);
         PlayerPrefs.Save();
     }
 

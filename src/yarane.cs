@@ -31,9 +31,9 @@ public class yarane : MonoBehaviour
         if (PlayerPrefs.HasKey(lastLoginTimeKey))
         {
             string lastLoginTime = PlayerPrefs.GetString(lastLoginTimeKey);
-            // Parse uses the current culture, like the ToString that stored it; a string that
+            // Parse uses the invariant culture, like the ToString that stored it; a string that
             // fails to parse throws.
-            System.DateTime loginTime = System.DateTime.Parse(lastLoginTime);
+            System.DateTime loginTime = System.DateTime.Parse(lastLoginTime, System.Globalization.CultureInfo.InvariantCulture);
             System.DateTime currentTime = System.DateTime.Now;
             System.TimeSpan timeDifference = currentTime - loginTime;
 
@@ -84,7 +84,7 @@ public class yarane : MonoBehaviour
     }
     public void SaveLastLoginTime()
     {
-        string currentTime = System.DateTime.Now.ToString();
+        string currentTime = System.DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture);
         PlayerPrefs.SetString(lastLoginTimeKey, currentTime);
         PlayerPrefs.Save();
     }

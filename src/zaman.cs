@@ -39,7 +39,7 @@ public class zaman : MonoBehaviour
 
         if (currentHour == h20)
         {
-            h3.SetActive(true);
+            h2.SetActive(true);
 
         }
 
@@ -82,8 +82,8 @@ public class zaman : MonoBehaviour
 
         }
 
-        // The else below belongs only to this check. As a result, h2 turns on in every hour except
-        // h90, including hours that already turned on h1 or h3.
+        // The else below belongs only to this check, so it also tests the other hours: h2 turns on
+        // in an hour that matches none of the nine.
         if (currentHour == h90)
         {
             h1.SetActive(true);
@@ -94,7 +94,7 @@ public class zaman : MonoBehaviour
 
 
 
-        else
+        else if (currentHour != h10 && currentHour != h20 && currentHour != h30 && currentHour != h40 && currentHour != h50 && currentHour != h60 && currentHour != h70 && currentHour != h80)
         {
 
             h2.SetActive(true);

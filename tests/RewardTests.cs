@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 using UnityStandIn;
 using Xunit;
@@ -13,7 +14,7 @@ public class RewardTests
         Scene.Add<T>();
         Host.Frame();
         Assert.True(PlayerPrefs.HasKey(timeKey));
-        PlayerPrefs.SetString(timeKey, DateTime.Now.AddHours(-hoursAway).ToString());
+        PlayerPrefs.SetString(timeKey, DateTime.Now.AddHours(-hoursAway).ToString(CultureInfo.InvariantCulture));
         Host.Quit();
         Host.Boot("Main");
         T script = Scene.Add<T>();

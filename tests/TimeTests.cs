@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 using UnityStandIn;
 using Xunit;
@@ -11,7 +12,7 @@ public class TimeTests
     public void CountdownSubtractsTheTimeAwayAndRingsOnce()
     {
         Scene.Boot();
-        PlayerPrefs.SetString("LastExitTimeeee", DateTime.Now.AddSeconds(-250).ToString());
+        PlayerPrefs.SetString("LastExitTimeeee", DateTime.Now.AddSeconds(-250).ToString(CultureInfo.InvariantCulture));
         var timer = Scene.Add<timerc>(t => { t.countdownDuration = 252; t.name = "ring"; });
         Host.Frame();
         Assert.StartsWith("00:0", timer.countdownText.text);
@@ -21,14 +22,34 @@ public class TimeTests
         Assert.Equal(new[] { "ring" }, timer.theNPC.GetComponent<Animator>().played);
 
         Host.ApplicationPause(true);
-        Assert.True(DateTime.Now - DateTime.Parse(PlayerPrefs.GetString("LastExitTimeeee")) < TimeSpan.FromSeconds(2));
+        Assert.InRange((DateTime.Now - DateTime.Parse(PlayerPrefs.GetString("LastExitTimeeee"), CultureInfo.InvariantCulture)).TotalSeconds, 249, 253);
+    }
+
+    [Fact]
+    public void CountdownStartedUnderOneCultureGoesOnUnderAnother()
+    {
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        try
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("fa-IR");
+            Scene.Boot();
+            Scene.Add<timerc3>();
+            Host.Frame();
+            Host.Quit();
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Host.Boot("Main");
+            var timer = Scene.Add<timerc3>();
+            Host.Frame();
+            Assert.Matches("^(10:00|09:5)", timer.countdownText.text);
+        }
+        finally { CultureInfo.CurrentCulture = culture; }
     }
 
     [Fact]
     public void CountdownAfterALongAbsenceStaysAtZeroAndRingsOnce()
     {
         Scene.Boot();
-        PlayerPrefs.SetString("LastExitTimeeee2", DateTime.Now.AddHours(-1).ToString());
+        PlayerPrefs.SetString("LastExitTimeeee2", DateTime.Now.AddHours(-1).ToString(CultureInfo.InvariantCulture));
         var timer = Scene.Add<timerc2>(t => t.name = "ring");
         Host.RunFrames(3, 0.5f);
         Assert.Equal("00:00", timer.countdownText.text);
@@ -47,8 +68,12 @@ public class TimeTests
             z.h1.SetActive(false); z.h2.SetActive(false); z.h3.SetActive(false);
         });
         Host.Frame();
-
         Assert.True(clock.h1.activeSelf);
+        Assert.False(clock.h2.activeSelf);
+        Assert.False(clock.h3.activeSelf);
+
+        (clock.h10, clock.h20) = (other, now);
+        Host.Frame();
         Assert.True(clock.h2.activeSelf);
         Assert.False(clock.h3.activeSelf);
     }
@@ -57,7 +82,7 @@ public class TimeTests
     public void TrackerCountsWholeDaysAndAnimatesOncePerDay()
     {
         Scene.Boot();
-        PlayerPrefs.SetString("StartDate", DateTime.Now.AddDays(-3).AddHours(-1).ToString());
+        PlayerPrefs.SetString("StartDate", DateTime.Now.AddDays(-3).AddHours(-1).ToString(CultureInfo.InvariantCulture));
         var tracker = Scene.Add<CleanDaysTracker>();
         Host.Frame();
         Assert.Equal("Days Clean: 3", tracker.daysCleanText.text);
