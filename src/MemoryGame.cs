@@ -55,7 +55,10 @@ public class MemoryGame : MonoBehaviour
         yield return new WaitForSeconds(1f);
 
         // چرخاندن مجدد کارت ها به وضعیت اولیه
-        cards[firstIndex].image.sprite = cardBackSprite;
-        cards[secondIndex].image.sprite = cardBackSprite;
+        if (cardFrontSprites[firstIndex] != cardFrontSprites[secondIndex])
+        {
+            cards[firstIndex].image.sprite = cardBackSprite;
+            cards[secondIndex].image.sprite = cardBackSprite;
+        }
     }
 }

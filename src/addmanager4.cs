@@ -39,7 +39,7 @@ public class addmanager4 : MonoBehaviour
             a2.SetActive(true);
            
         }
-        else if (coinCount <= 30)
+        if (coinCount <= 30)
         {
             a3.GetComponent<Animator>().Play("die");
         }

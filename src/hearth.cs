@@ -21,8 +21,8 @@ public class hearth : MonoBehaviour
     void Start()
     {
         // مقدار دهی اولیه به coinCount
-        coinCount = 99999;
-        // Start overwrites whatever was saved, so every scene load begins at 99999 lives.
+        coinCount = PlayerPrefs.GetInt("heartsaveee", 99999);
+        // A first run starts at 99999 lives; later scene loads keep the saved count.
         PlayerPrefs.SetInt("heartsaveee", coinCount);
         UpdateCoinText();
     }

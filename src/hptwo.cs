@@ -64,35 +64,34 @@ public class hptwo : MonoBehaviour
     }
 
     /// <summary>
-    /// randNum is 1 to 5. Any roll other than 5 also runs the else branch for 2 more damage, so a
-    /// roll of 1 costs 7 + 2 = 9.
+    /// randNum is 1 to 5, and each roll deals only its own damage, so a roll of 1 costs 7.
     /// </summary>
     public void randomdamgesabzTwo()
     {
         randNum = Random.Range(1, 6);
 
         if (randNum == 1) coinCount -= 7;
-        if (randNum == 2) coinCount -= 11;
-        if (randNum == 3) coinCount -= 3;
-        if (randNum == 4) coinCount -= 16;
-        if (randNum == 5) coinCount -= 6;
+        else if (randNum == 2) coinCount -= 11;
+        else if (randNum == 3) coinCount -= 3;
+        else if (randNum == 4) coinCount -= 16;
+        else if (randNum == 5) coinCount -= 6;
         else coinCount -= 2;
 
         UpdateCoinText();
     }
 
     /// <summary>
-    /// Same pattern: any roll other than 5 adds 3 more damage, so a roll of 4 costs 17 + 3 = 20.
+    /// Same pattern: each roll deals only its own damage, so a roll of 4 costs 17.
     /// </summary>
     public void randomsabz2Two()
     {
         randNum = Random.Range(1, 6);
 
         if (randNum == 1) coinCount -= 9;
-        if (randNum == 2) coinCount -= 14;
-        if (randNum == 3) coinCount -= 7;
-        if (randNum == 4) coinCount -= 17;
-        if (randNum == 5) coinCount -= 9;
+        else if (randNum == 2) coinCount -= 14;
+        else if (randNum == 3) coinCount -= 7;
+        else if (randNum == 4) coinCount -= 17;
+        else if (randNum == 5) coinCount -= 9;
         else coinCount -= 3;
 
         UpdateCoinText();

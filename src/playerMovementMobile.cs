@@ -69,8 +69,8 @@ public class playerMovementMobile : MonoBehaviour
         }
         if (lookup )
         {
-           // The camera stops only when its rotation exactly equals the clamp angle.
-           if ( camTransform.localRotation != Quaternion.Euler(-camRotClamp, 0, 0))
+           // The camera stops once it is within half a step of the clamp angle.
+           if (Quaternion.Angle(camTransform.localRotation, Quaternion.Euler(-camRotClamp, 0, 0)) > camRotSpeed / 2f)
             {
                 camTransform.Rotate(-camRotSpeed,0 , 0);
 
@@ -78,7 +78,7 @@ public class playerMovementMobile : MonoBehaviour
         }
         if (lookdwn)
         {
-            if (camTransform.localRotation != Quaternion.Euler(camRotClamp, 0,0))
+            if (Quaternion.Angle(camTransform.localRotation, Quaternion.Euler(camRotClamp, 0,0)) > camRotSpeed / 2f)
             {
                 camTransform.Rotate(camRotSpeed, 0,0);
 

@@ -52,24 +52,23 @@ public class selfhpsaver : MonoBehaviour
             coinCount -= 7;
         }
 
-        if (randNum == 2)
+        else if (randNum == 2)
         {
             coinCount -= 11;
         }
 
-        if (randNum == 3)
+        else if (randNum == 3)
         {
             coinCount -= 3;
         }
 
-        if (randNum == 4)
+        else if (randNum == 4)
         {
             coinCount -= 16;
         }
 
-        // This else pairs only with the randNum == 5 test, so rolls 1 to 4 also lose 2. A roll of
-        // 1 costs 9 and a roll of 4 costs 18.
-        if (randNum == 5)
+        // One chain, so each roll loses only its own amount; the else takes no roll from 1 to 5.
+        else if (randNum == 5)
         {
             coinCount -= 6;
         }
@@ -90,24 +89,23 @@ public class selfhpsaver : MonoBehaviour
             coinCount -= 9;
         }
 
-        if (randNum == 2)
+        else if (randNum == 2)
         {
             coinCount -= 14;
         }
 
-        if (randNum == 3)
+        else if (randNum == 3)
         {
             coinCount -= 7;
         }
 
-        if (randNum == 4)
+        else if (randNum == 4)
         {
             coinCount -= 17;
         }
 
-        // As in randomdamgesabz, rolls 1 to 4 also take the else branch and lose 3 more. A roll of
-        // 4 costs 20.
-        if (randNum == 5)
+        // As in randomdamgesabz, each roll loses only its own amount.
+        else if (randNum == 5)
         {
             coinCount -= 9;
         }

@@ -93,4 +93,14 @@ public class MotionTests
         Host.RunFrames(4, 0.25f);
         Assert.Equal(0f, body.velocity.x, 3);
     }
+
+    [Fact]
+    public void HeldLookButtonStopsTheCameraAtItsClamp()
+    {
+        Scene.Boot();
+        var walker = Scene.Add<playerMovementMobile>(p => (p.camRotSpeed, p.camRotClamp) = (7f, 30));
+        walker.camLookUp();
+        Host.RunFrames(30);
+        Assert.InRange(Quaternion.Angle(walker.camTransform.localRotation, Quaternion.Euler(-30, 0, 0)), 0f, 3.5f);
+    }
 }

@@ -74,4 +74,26 @@ public class ProgressTests
         Assert.Equal(new[] { "win" }, enemy.buy.GetComponent<Animator>().played);
         Assert.Equal(new[] { "win" }, enemy.a1.GetComponent<Animator>().triggers);
     }
+
+    [Fact]
+    public void CountersKeepTheSavedCountAndEachRuleFiresOnItsOwn()
+    {
+        Scene.Boot();
+        PlayerPrefs.SetInt("heartsaveee", 3);
+        var hearts = Scene.Add<hearth>();
+        var meter = Scene.Add<addmanager4>(m => m.playerprefs1 = "meter");
+        var self = Scene.Add<selfhpsaver>();
+        PlayerPrefs.SetInt("meter", 20);
+        PlayerPrefs.SetInt("selfhpsaver", 1000);
+        Host.Frame();
+        Assert.Equal("3", hearts.coinText.text);
+        Assert.True(meter.a2.activeSelf);
+        Assert.Contains("die", meter.a3.GetComponent<Animator>().played);
+
+        for (int i = 0, before = 1000; i < 20; i++, before = self.coinCount)
+        {
+            self.randomdamgesabz();
+            Assert.Contains(before - self.coinCount, new[] { 7, 11, 3, 16, 6 });
+        }
+    }
 }

@@ -80,4 +80,21 @@ public class UiTests
         Assert.True(pair.toggle2.isOn);
         Assert.False(pair.toggle1.isOn);
     }
+
+    [Fact]
+    public void MatchingCardsStayFaceUp()
+    {
+        Scene.Boot();
+        Sprite same = Picture();
+        var game = Scene.Add<MemoryGame>(g =>
+        {
+            g.cards = Enumerable.Range(0, 2).Select(i => new GameObject("Card" + i).AddComponent<Image>().gameObject.AddComponent<Button>()).ToArray();
+            g.cardFrontSprites = new[] { same, same };
+            g.cardBackSprite = Picture();
+        });
+        game.OnCardClicked(0);
+        game.OnCardClicked(1);
+        Host.RunFrames(3, 0.5f);
+        Assert.All(game.cards, c => Assert.Equal(same, c.image.sprite));
+    }
 }
