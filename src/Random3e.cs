@@ -11,8 +11,8 @@ public class random3e : MonoBehaviour
     public void Randnov()
     {
 
-        // Integer Random.Range leaves out the upper bound, so randNum here is 1 or 2.
-        randNum = Random.Range(1, 3);
+        // Integer Random.Range leaves out the upper bound, so randNum here is 1, 2 or 3.
+        randNum = Random.Range(1, 4);
         if (randNum == 1)
         {
             i1.SetActive(true);

@@ -15,19 +15,19 @@ public class randoma : MonoBehaviour
     public void open()
     {    
         // Random.Range with ints never returns its upper bound.
-        randNum = Random.Range(2, 8);
+        randNum = Random.Range(1, 8);
 
-        if (randNum == 2)
+        if (randNum == 1)
         {
             img.GetComponent<Animator>().Play(s1);
         }
 
-        if (randNum == 3)
+        if (randNum == 2)
         {
             img.GetComponent<Animator>().Play(s2);
         }
 
-        if (randNum == 4)
+        if (randNum == 3)
         {
             img.GetComponent<Animator>().Play(s3);
         }

@@ -16,11 +16,11 @@ public class randomanim7 : MonoBehaviour
     private int randNum;
 
     /// <summary>
-    /// randNum is 0 to 6. A roll of 0 plays nothing, and seven is only played when the roll is 7.
+    /// randNum is 1 to 7, so each of the seven animations has the same chance.
     /// </summary>
     public void RandChestOpen()
     {
-        randNum = Random.Range(0, 7);
+        randNum = Random.Range(1, 8);
         if (randNum == 1)
         {
             i1.GetComponent<Animator>().Play(one);
