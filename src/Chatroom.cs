@@ -355,7 +355,7 @@ return;}
 return;}
         
 
-        if (userMessage.ToLower().Contains("سکس") ||userMessage.ToLower().Contains("کصکش") ||userMessage.ToLower().Contains("زر نزن") ||userMessage.ToLower().Contains("عوضی") ||userMessage.ToLower().Contains("خر") ||userMessage.ToLower().Contains("خاک تو سرت") ||userMessage.ToLower().Contains("خاک توسرت") ||userMessage.ToLower().Contains("سگ توله") ||userMessage.ToLower().Contains("خنگ") ||userMessage.ToLower().Contains("احمق") ||userMessage.ToLower().Contains("توله سگ") ||userMessage.ToLower().Contains("کون میدی") ||userMessage.ToLower().Contains("گو نخور") ||userMessage.ToLower().Contains("شاسکول") ||userMessage.ToLower().Contains("مادر نسکافه") ||userMessage.ToLower().Contains("خفه شو") ||userMessage.ToLower().Contains("بیشعور") ||userMessage.ToLower().Contains("بی شعور") ||userMessage.ToLower().Contains("بیشور") ||userMessage.ToLower().Contains("اوشگول") ||userMessage.ToLower().Contains("بی پدر") ||userMessage.ToLower().Contains("منگل") ||userMessage.ToLower().Contains("الاغ") ||userMessage.ToLower().Contains("کره خر") ||userMessage.ToLower().Contains("کیر") ||userMessage.ToLower().Contains("خارکصه") ||userMessage.ToLower().Contains("خارکصده") ||userMessage.ToLower().Contains("خارکسده") ||userMessage.ToLower().Contains("بده بکنیم") ||userMessage.ToLower().Contains("کسکش") ||userMessage.ToLower().Contains("مادرجنده") ||userMessage.ToLower().Contains("مادر جنده") ||userMessage.ToLower().Contains("حرومزاده") ||userMessage.ToLower().Contains("مادرتو") ||userMessage.ToLower().Contains("کیرم تو کص") ||userMessage.ToLower().Contains("تخم سگ") ||userMessage.ToLower().Contains("پدر باکره") ||userMessage.ToLower().Contains("کص ننت") ||userMessage.ToLower().Contains("کس ننت") ||userMessage.ToLower().Contains("کص مادرت") ||userMessage.ToLower().Contains("اسکل") ||userMessage.ToLower().Contains("کصخل") ||userMessage.ToLower().Contains("مادر قهوه") ||userMessage.ToLower().Contains("بی پدر") ||userMessage.ToLower().Contains("جنده") ||userMessage.ToLower().Contains("سگ پدر") ||userMessage.ToLower().Contains("نود بده") ||userMessage.ToLower().Contains("پورن هاب")) {
+        if (userMessage.ToLower().Contains("سکس") ||userMessage.ToLower().Contains("کصکش") ||userMessage.ToLower().Contains("زر نزن") ||userMessage.ToLower().Contains("عوضی") ||(" " + userMessage.ToLower() + " ").Contains(" خر ") ||userMessage.ToLower().Contains("خاک تو سرت") ||userMessage.ToLower().Contains("خاک توسرت") ||userMessage.ToLower().Contains("سگ توله") ||userMessage.ToLower().Contains("خنگ") ||userMessage.ToLower().Contains("احمق") ||userMessage.ToLower().Contains("توله سگ") ||userMessage.ToLower().Contains("کون میدی") ||userMessage.ToLower().Contains("گو نخور") ||userMessage.ToLower().Contains("شاسکول") ||userMessage.ToLower().Contains("مادر نسکافه") ||userMessage.ToLower().Contains("خفه شو") ||userMessage.ToLower().Contains("بیشعور") ||userMessage.ToLower().Contains("بی شعور") ||userMessage.ToLower().Contains("بیشور") ||userMessage.ToLower().Contains("اوشگول") ||userMessage.ToLower().Contains("بی پدر") ||userMessage.ToLower().Contains("منگل") ||userMessage.ToLower().Contains("الاغ") ||userMessage.ToLower().Contains("کره خر") ||userMessage.ToLower().Contains("کیر") ||userMessage.ToLower().Contains("خارکصه") ||userMessage.ToLower().Contains("خارکصده") ||userMessage.ToLower().Contains("خارکسده") ||userMessage.ToLower().Contains("بده بکنیم") ||userMessage.ToLower().Contains("کسکش") ||userMessage.ToLower().Contains("مادرجنده") ||userMessage.ToLower().Contains("مادر جنده") ||userMessage.ToLower().Contains("حرومزاده") ||userMessage.ToLower().Contains("مادرتو") ||userMessage.ToLower().Contains("کیرم تو کص") ||userMessage.ToLower().Contains("تخم سگ") ||userMessage.ToLower().Contains("پدر باکره") ||userMessage.ToLower().Contains("کص ننت") ||userMessage.ToLower().Contains("کس ننت") ||userMessage.ToLower().Contains("کص مادرت") ||userMessage.ToLower().Contains("اسکل") ||userMessage.ToLower().Contains("کصخل") ||userMessage.ToLower().Contains("مادر قهوه") ||userMessage.ToLower().Contains("بی پدر") ||userMessage.ToLower().Contains("جنده") ||userMessage.ToLower().Contains("سگ پدر") ||userMessage.ToLower().Contains("نود بده") ||userMessage.ToLower().Contains("پورن هاب")) {
             int index = Random.Range(0, sex.Length);
             chatOutput.text += sex[index];
 return;
@@ -575,7 +575,7 @@ return;}
             chatOutput.text += po[index];
 return;}
 
-        if (userMessage.ToLower().Contains("بای") || userMessage.ToLower().Contains("خدافز") || userMessage.ToLower().Contains("خداحافظ") || userMessage.ToLower().Contains("خدافظ")) {
+        if ((" " + userMessage.ToLower() + " ").Contains(" بای ") || userMessage.ToLower().Contains("خدافز") || userMessage.ToLower().Contains("خداحافظ") || userMessage.ToLower().Contains("خدافظ")) {
             int index = Random.Range(0, by.Length);
             chatOutput.text += by[index];
 return;}
@@ -776,7 +776,7 @@ return;}
             return;
 
         }
-        if (userMessage.ToLower().Contains("آره") || userMessage.ToLower().Contains("نه") || userMessage.ToLower().Contains("اره") || userMessage.ToLower().Contains("بله") || userMessage.ToLower().Contains("خیر")) {
+        if (userMessage.ToLower().Contains("آره") || (" " + userMessage.ToLower() + " ").Contains(" نه ") || userMessage.ToLower().Contains("اره") || userMessage.ToLower().Contains("بله") || userMessage.ToLower().Contains("خیر")) {
             int index = Random.Range(0, arena.Length);
             chatOutput.text += arena[index];
 return;}
@@ -817,7 +817,7 @@ return;}
             chatOutput.text += pedarrr[index];
 return;}
 
-        if (userMessage.ToLower().Contains("گی") || userMessage.ToLower().Contains("لز") || userMessage.ToLower().Contains("همجنسگرا")) {
+        if ((" " + userMessage.ToLower() + " ").Contains(" گی ") || userMessage.ToLower().Contains("لز") || userMessage.ToLower().Contains("همجنسگرا")) {
             int index = Random.Range(0, gay.Length);
             chatOutput.text += gay[index];
 return;}

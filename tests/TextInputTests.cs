@@ -1,3 +1,4 @@
+using System.Linq;
 using TMPro;
 using UnityEngine;
 using UnityStandIn;
@@ -26,6 +27,23 @@ public class TextInputTests
         codes.OnChatInputEnd();
         Assert.Equal("wrong code", codes.chatOutput.text);
         Assert.Single(codes.theNPC2.GetComponent<Animator>().played);
+    }
+
+    [Fact]
+    public void ShortKeywordsAnswerOnlyAsWholeWords()
+    {
+        Scene.Boot();
+        var chat = Scene.Add<Chatroom>(c =>
+        {
+            foreach (var f in typeof(Chatroom).GetFields().Where(f => f.FieldType == typeof(string[]))) f.SetValue(c, new[] { f.Name });
+        });
+        string Reply(string message) { Host.Type(chat.chatInput, message); chat.OnChatInputEnd(); return chat.chatOutput.text; }
+
+        Assert.Equal("arena", Reply("نه"));
+        Assert.NotEqual("sex", Reply("خرید"));
+        Assert.NotEqual("by", Reply("باید"));
+        Assert.NotEqual("arena", Reply("خانه"));
+        Assert.NotEqual("gay", Reply("زندگی"));
     }
 
     [Fact]
