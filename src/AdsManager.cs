@@ -81,7 +81,7 @@ public class AdsManager : MonoBehaviour
 		}
 	}
 
-	#region "Rewared Functions"
+	#region "Rewarded Functions"
 
 	public void InitRewardedAd () {
 
@@ -128,7 +128,7 @@ public class AdsManager : MonoBehaviour
 
 	#endregion
 
-	#region "Banner Fucntions"
+	#region "Banner Functions"
 
 	public void InitBannerAd () {
 		// The enum value is passed as a plain int, so POSITION_TOP must stay 0 and POSITION_BOTTOM

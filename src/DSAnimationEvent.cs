@@ -10,6 +10,6 @@ public class DSAnimationEvent : MonoBehaviour
 	/// </summary>
 	public void Poke()
 	{
-		dataSack.Poke(null);
+		dataSack.Poke();
 	}
 }

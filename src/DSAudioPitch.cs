@@ -4,10 +4,10 @@ public class DSAudioPitch : MonoBehaviour
 {
 	public Datasack dataSack;
 
-	private AudioSource[] azzs;
+	private AudioSource[] audioSources;
 
 	/// <summary>
-	/// Applies the current value once. OnEnable runs before Start, so azzs is already filled.
+	/// Applies the current value once. OnEnable runs before Start, so audioSources is already filled.
 	/// </summary>
 	private void Start()
 	{
@@ -16,17 +16,16 @@ public class DSAudioPitch : MonoBehaviour
 
 	private void OnChanged(Datasack ds)
 	{
-		AudioSource[] array = azzs;
-		for (int i = 0; i < array.Length; i++)
+		for (int i = 0; i < audioSources.Length; i++)
 		{
-			array[i].pitch = ds.fValue;
+			audioSources[i].pitch = ds.fValue;
 		}
 	}
 
 	private void OnEnable()
 	{
 		// AudioSources added later are not affected until the component is enabled again.
-		azzs = GetComponentsInChildren<AudioSource>();
+		audioSources = GetComponentsInChildren<AudioSource>();
 		dataSack.OnChanged += OnChanged;
 	}
 

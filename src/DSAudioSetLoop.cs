@@ -4,10 +4,10 @@ public class DSAudioSetLoop : MonoBehaviour
 {
 	public Datasack dataSack;
 
-	private AudioSource[] azzs;
+	private AudioSource[] audioSources;
 
 	/// <summary>
-	/// Applies the current loop value once. azzs was filled in OnEnable, which runs first.
+	/// Applies the current loop value once. audioSources was filled in OnEnable, which runs first.
 	/// </summary>
 	private void Start()
 	{
@@ -16,16 +16,16 @@ public class DSAudioSetLoop : MonoBehaviour
 
 	private void OnChanged(Datasack ds)
 	{
-		for (int i = 0; i < azzs.Length; i++)
+		for (int i = 0; i < audioSources.Length; i++)
 		{
-			azzs[i].loop = ds.bValue;
+			audioSources[i].loop = ds.bValue;
 		}
 	}
 
 	private void OnEnable()
 	{
 		// AudioSources added later are not affected until the component is enabled again.
-		azzs = GetComponentsInChildren<AudioSource>();
+		audioSources = GetComponentsInChildren<AudioSource>();
 		dataSack.OnChanged += OnChanged;
 	}
 

@@ -7,20 +7,19 @@ public class DSAudioStop : MonoBehaviour
 {
 	public Datasack dataSack;
 
-	private AudioSource[] azzs;
+	private AudioSource[] audioSources;
 
 	private void OnChanged(Datasack ds)
 	{
-		AudioSource[] array = azzs;
-		for (int i = 0; i < array.Length; i++)
+		for (int i = 0; i < audioSources.Length; i++)
 		{
-			array[i].Stop();
+			audioSources[i].Stop();
 		}
 	}
 
 	private void OnEnable()
 	{
-		azzs = GetComponentsInChildren<AudioSource>();
+		audioSources = GetComponentsInChildren<AudioSource>();
 		dataSack.OnChanged += OnChanged;
 	}
 

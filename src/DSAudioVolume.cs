@@ -6,7 +6,7 @@ public class DSAudioVolume : MonoBehaviour
 
 	public bool DisregardInitialVolume;
 
-	private AudioSource[] azzs;
+	private AudioSource[] audioSources;
 
 	private float[] initialVolumes;
 
@@ -17,22 +17,22 @@ public class DSAudioVolume : MonoBehaviour
 
 	private void OnChanged(Datasack ds)
 	{
-		for (int i = 0; i < azzs.Length; i++)
+		for (int i = 0; i < audioSources.Length; i++)
 		{
 			// Scales each source's volume captured on enable. Example: 0.5 on a source at 0.8
 			// gives 0.4.
-			azzs[i].volume = ((!DisregardInitialVolume) ? (ds.fValue * initialVolumes[i]) : ds.fValue);
+			audioSources[i].volume = !DisregardInitialVolume ? ds.fValue * initialVolumes[i] : ds.fValue;
 		}
 	}
 
 	private void OnEnable()
 	{
-		azzs = GetComponentsInChildren<AudioSource>();
+		audioSources = GetComponentsInChildren<AudioSource>();
 		// Captured before subscribing, so OnChanged has one entry per collected source.
-		initialVolumes = new float[azzs.Length];
-		for (int i = 0; i < azzs.Length; i++)
+		initialVolumes = new float[audioSources.Length];
+		for (int i = 0; i < audioSources.Length; i++)
 		{
-			initialVolumes[i] = azzs[i].volume;
+			initialVolumes[i] = audioSources[i].volume;
 		}
 		dataSack.OnChanged += OnChanged;
 	}

@@ -35,17 +35,17 @@ public class DSCameraControl : MonoBehaviour
 		cam = GetComponent<Camera>();
 		// Each reference is optional, and an unassigned one leaves that camera property untouched.
 		// The current value is applied right after subscribing.
-		if ((bool)DataSackFOV)
+		if (DataSackFOV)
 		{
 			DataSackFOV.OnChanged += OnChangedFOV;
 			OnChangedFOV(DataSackFOV);
 		}
-		if ((bool)DataSackOrthoSize)
+		if (DataSackOrthoSize)
 		{
 			DataSackOrthoSize.OnChanged += OnChangedOrthoSize;
 			OnChangedOrthoSize(DataSackOrthoSize);
 		}
-		if ((bool)DataSackRect)
+		if (DataSackRect)
 		{
 			DataSackRect.OnChanged += OnChangedRect;
 			OnChangedRect(DataSackRect);
@@ -55,15 +55,15 @@ public class DSCameraControl : MonoBehaviour
 	private void OnDisable()
 	{
 		// Mirrors the checks in OnEnable, so only handlers that were added get removed.
-		if ((bool)DataSackFOV)
+		if (DataSackFOV)
 		{
 			DataSackFOV.OnChanged -= OnChangedFOV;
 		}
-		if ((bool)DataSackOrthoSize)
+		if (DataSackOrthoSize)
 		{
 			DataSackOrthoSize.OnChanged -= OnChangedOrthoSize;
 		}
-		if ((bool)DataSackRect)
+		if (DataSackRect)
 		{
 			DataSackRect.OnChanged -= OnChangedRect;
 		}

@@ -17,14 +17,14 @@ public class Enemy1 : MonoBehaviour
         if (!DSM.GameRunning.bValue)
             return;
 
-        Vector3 distanceToPlayer = TwinStickGameManager.I.PlayerPosition - transform.position;
+        Vector3 toPlayer = TwinStickGameManager.I.PlayerPosition - transform.position;
 
         // if player hit
-        if (distanceToPlayer.magnitude < 1.2f)
+        if (toPlayer.magnitude < 1.2f)
             TwinStickGameManager.I.GameOver();
 
         // Rotate towards player
-        float yAngle = 180 / Mathf.PI * Mathf.Atan2(distanceToPlayer.x, distanceToPlayer.z);
+        float yAngle = Mathf.Rad2Deg * Mathf.Atan2(toPlayer.x, toPlayer.z);
         transform.rotation = Quaternion.Euler(0, yAngle, 0);
 
         if (stutter > 0)
@@ -36,7 +36,7 @@ public class Enemy1 : MonoBehaviour
         // Range(4, 10) gives 4 to 9 waiting frames. The speed is multiplied by the same number, so
         // one jump covers about what those frames would have.
         stutter = UnityEngine.Random.Range(4, 10);
-        Vector3 velocity = distanceToPlayer.normalized * speed * stutter;
+        Vector3 velocity = toPlayer.normalized * speed * stutter;
 
         //move towards player
         Vector3 p = transform.position;

@@ -71,9 +71,9 @@ public class PlayerMovement2d : MonoBehaviour
     {
     }
 
-    public void Level2(float bumber)
+    public void Level2(float newSpeed)
     {
-        speed = bumber;
+        speed = newSpeed;
         // Saves the speed but does not write it to disk.
         PlayerPrefs.SetFloat("PlayerSpeed", speed);
     }

@@ -10,11 +10,11 @@ public class imag : MonoBehaviour
     void Update()
     {
         // "m" must be defined as a button in the Input Manager, or GetButtonDown throws.
-        if (Input.GetButtonDown(("m")))
+        if (Input.GetButtonDown("m"))
         {
             thisobject.SetActive(true);
         }
-        if (Input.GetButtonUp(("m")))
+        if (Input.GetButtonUp("m"))
         {
             thisobject.SetActive(false);
         }
