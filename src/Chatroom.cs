@@ -374,14 +374,14 @@ return;
         }
 
         if (userMessage.ToLower().Contains("سلامتی") ||userMessage.ToLower().Contains("هیچی") ||userMessage.ToLower().Contains("خبری نیست") ||userMessage.ToLower().Contains("میگذره") ||userMessage.ToLower().Contains("میگذرونیم")) {
-            int index2 = Random.Range(0, salamati.Length);
-            chatOutput.text += salamati[index2];
+            int index = Random.Range(0, salamati.Length);
+            chatOutput.text += salamati[index];
 return;
         }
 
         if (userMessage.ToLower().Contains("پول بده") || userMessage.ToLower().Contains("پول میدی") || userMessage.ToLower().Contains("پول قرض بده") || userMessage.ToLower().Contains("پول میخوام") || userMessage.ToLower().Contains("پول میخام") || userMessage.ToLower().Contains("پولداری")) {
-            int index2 = Random.Range(0, pool.Length);
-            chatOutput.text += pool[index2];
+            int index = Random.Range(0, pool.Length);
+            chatOutput.text += pool[index];
 return;
         }
 

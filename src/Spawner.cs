@@ -25,24 +25,24 @@ public class Spawner : MonoBehaviour
         // duplicates.
         for (int i = 0; i < numbersof; i++)
         {
-            GameObject newPlayer = Instantiate(playerPrefab, spawnPoint.position, Quaternion.identity , game.transform);
+            Instantiate(playerPrefab, spawnPoint.position, Quaternion.identity , game.transform);
 
         }
 
     }
 
-    public void AddNumberOf(int coinsToAdd)
+    public void AddNumberOf(int unitsToAdd)
     {
-        numbersof = numbersof + coinsToAdd;
+        numbersof = numbersof + unitsToAdd;
         PlayerPrefs.SetInt(key, numbersof);
         PlayerPrefs.Save();
         
 
 
         // Spawns exactly one copy for the unit just added, whatever the amount given.
-        for (int i = 0; i < (1); i++)
+        for (int i = 0; i < 1; i++)
         {
-            GameObject newPlayer = Instantiate(playerPrefab, spawnPoint.position, Quaternion.identity , game.transform);
+            Instantiate(playerPrefab, spawnPoint.position, Quaternion.identity , game.transform);
    
         }
 

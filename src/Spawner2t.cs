@@ -24,16 +24,16 @@ public class Spawner2t : MonoBehaviour
         // Spawn the player based on the stored number
         for (int i = 0; i < numbersof; i++)
         {
-            GameObject player = Instantiate(playerPrefab, spawnPoint.position, Quaternion.identity, game.transform);
+            Instantiate(playerPrefab, spawnPoint.position, Quaternion.identity, game.transform);
         }
     }
 
     /// <summary>
     /// Only updates the saved count; nothing spawns until Refresh2s.
     /// </summary>
-    public void AddNumberOf2s(int coinsToAdd)
+    public void AddNumberOf2s(int unitsToAdd)
     {
-        numbersof += coinsToAdd;
+        numbersof += unitsToAdd;
         PlayerPrefs.SetInt(key, numbersof);
         PlayerPrefs.Save();
     }

@@ -4,10 +4,6 @@ public class click2 : MonoBehaviour
 {
     public Camera camera;
     public GameObject theNPC;
-    void Start()
-    {
-        camera = camera;
-    }
     
     void Update()
     {

@@ -7,10 +7,6 @@ public class clickt : MonoBehaviour
 {
     public Camera camera;
     public GameObject theNPC;
-    void Start()
-    {
-        camera = camera;
-    }
     // Update is called once per frame
     void Update()
     {

@@ -9,11 +9,6 @@ public class detectg : MonoBehaviour
     public GameObject theNPC;
     public GameObject thean;
 
-    void Start() 
-    {
-        camera = camera;
-    }
-
     void Update()
     {
         // تشخیص لمس شی از طریق راکست

@@ -22,23 +22,23 @@ public class inter600 : MonoBehaviour
     public void Refresh2s()
     {
         // Spawns one unit per saved count, so calling this twice doubles the units on screen.
-        for (int a = 0; a < (numbersof); a++)
+        for (int a = 0; a < numbersof; a++)
         {
             Instantiate(playerPrefab, spawnPoint.position, Quaternion.identity, game.transform);
         }
 
     }
 
-    public void AddNumberOf2s(int coinsToAdd)
+    public void AddNumberOf2s(int unitsToAdd)
     {
         // Saved before spawning so the stored count already includes the new unit.
-        numbersof += coinsToAdd;
+        numbersof += unitsToAdd;
         PlayerPrefs.SetInt(key, numbersof);
         PlayerPrefs.Save();
 
 
-        // Always spawns exactly one unit, whatever coinsToAdd is.
-        for (int a = 0; a < (1); a++)
+        // Always spawns exactly one unit, whatever unitsToAdd is.
+        for (int a = 0; a < 1; a++)
         {
             Instantiate(playerPrefab, spawnPoint.position, Quaternion.identity, game.transform);
         }

@@ -18,7 +18,7 @@ public class timerc : MonoBehaviour
 
 
     private float timeLeft; // زمان باقی‌مانده از شمارش معکوس
-    private DateTime lastExitTime; // when the countdown began, kept across sessions
+    private DateTime countdownStart; // when the countdown began, kept across sessions
 
     private void Start()
     {
@@ -26,17 +26,17 @@ public class timerc : MonoBehaviour
         // بارگزاری زمان آخرین بسته شدن برنامه از حافظه
         if (PlayerPrefs.HasKey("LastExitTimeeee"))
         {
-            string lastExitTimestr = PlayerPrefs.GetString("LastExitTimeeee");
+            string startTime = PlayerPrefs.GetString("LastExitTimeeee");
             // The saved time is parsed in the invariant culture, the same as in exchange, so a
             // culture change does not break it.
-            lastExitTime = DateTime.Parse(lastExitTimestr, System.Globalization.CultureInfo.InvariantCulture);
+            countdownStart = DateTime.Parse(startTime, System.Globalization.CultureInfo.InvariantCulture);
         }
         else
         {
             // اگر زمان آخرین بسته شدن برنامه وجود نداشته باشد، زمان فعلی را به عنوان زمان آخرین بسته شدن برنامه در نظر بگیرید
-            lastExitTime = DateTime.Now;
+            countdownStart = DateTime.Now;
             // On first run the start time is saved as now, so the full countdownDuration remains.
-            SaveLastExitTime();
+            SaveCountdownStart();
         }
 
         // محاسبه زمان باقی‌مانده از شمارش معکوس
@@ -95,8 +95,8 @@ public class timerc : MonoBehaviour
     /// </summary>
     private void CalculateTimeLeft()
     {
-        TimeSpan timeSinceLastExit = DateTime.Now - lastExitTime;
-        float elapsedTime = (float)timeSinceLastExit.TotalSeconds;
+        TimeSpan timeSinceStart = DateTime.Now - countdownStart;
+        float elapsedTime = (float)timeSinceStart.TotalSeconds;
 
         timeLeft = countdownDuration - elapsedTime;
 
@@ -107,10 +107,10 @@ public class timerc : MonoBehaviour
         }
     }
 
-    private void SaveLastExitTime()
+    private void SaveCountdownStart()
     {
-        string lastExitTimeString = lastExitTime.ToString(System.Globalization.CultureInfo.InvariantCulture);
-        PlayerPrefs.SetString("LastExitTimeeee", lastExitTimeString);
+        string startTime = countdownStart.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        PlayerPrefs.SetString("LastExitTimeeee", startTime);
         PlayerPrefs.Save();
     }
 
@@ -123,7 +123,7 @@ public class timerc : MonoBehaviour
         if (pauseStatus)
         {
             // ذخیره زمان آخرین بسته شدن برنامه در حافظه
-            SaveLastExitTime();
+            SaveCountdownStart();
         }
         else
         {
@@ -142,7 +142,7 @@ public class timerc : MonoBehaviour
         else
         {
             // ذخیره زمان آخرین بسته شدن برنامه در حافظه
-            SaveLastExitTime();
+            SaveCountdownStart();
         }
     }
 

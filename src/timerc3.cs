@@ -12,7 +12,7 @@ public class timerc3 : MonoBehaviour
     public GameObject theNPC;
     public string name;
     private float timeLeft;
-    private System.DateTime lastExitTime;
+    private System.DateTime countdownStart;
 
     void Start()
     {
@@ -20,15 +20,15 @@ public class timerc3 : MonoBehaviour
         // بررسی وجود مقدار ذخیره شده زمان آخرین خروج
         if (PlayerPrefs.HasKey("LastExitTimeeee3"))
         {
-            string lastExitTimeString = PlayerPrefs.GetString("LastExitTimeeee3");
+            string startTime = PlayerPrefs.GetString("LastExitTimeeee3");
             // ToString and Parse both use the invariant culture. A stored string that fails to
             // parse throws here.
-            lastExitTime = System.DateTime.Parse(lastExitTimeString, System.Globalization.CultureInfo.InvariantCulture);
+            countdownStart = System.DateTime.Parse(startTime, System.Globalization.CultureInfo.InvariantCulture);
         }
         else
         {
-            lastExitTime = System.DateTime.Now;
-            SaveLastExitTime();
+            countdownStart = System.DateTime.Now;
+            SaveCountdownStart();
         }
 
         // محاسبه زمان باقی‌مانده
@@ -70,9 +70,9 @@ public class timerc3 : MonoBehaviour
     // محاسبه زمان باقی‌مانده شمارش معکوس
     private void CalculateTimeLeft()
     {
-        // Only Start assigns lastExitTime, while SaveLastExitTime writes PlayerPrefs alone. On
+        // Only Start assigns countdownStart, while SaveCountdownStart writes PlayerPrefs alone. On
         // resume, elapsed time therefore counts from the value loaded at Start.
-        System.TimeSpan elapsedTime = System.DateTime.Now - lastExitTime;
+        System.TimeSpan elapsedTime = System.DateTime.Now - countdownStart;
         float elapsedSeconds = (float)elapsedTime.TotalSeconds;
 
         timeLeft = countdownDuration - elapsedSeconds;
@@ -85,9 +85,9 @@ public class timerc3 : MonoBehaviour
     }
 
     // Saves when the countdown began, so the next session counts on from it.
-    private void SaveLastExitTime()
+    private void SaveCountdownStart()
     {
-        string startTime = lastExitTime.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        string startTime = countdownStart.ToString(System.Globalization.CultureInfo.InvariantCulture);
         PlayerPrefs.SetString("LastExitTimeeee3", startTime);
         PlayerPrefs.Save();
     }
@@ -97,7 +97,7 @@ public class timerc3 : MonoBehaviour
     {
         if (pauseStatus)
         {
-            SaveLastExitTime();
+            SaveCountdownStart();
         }
         else
         {
@@ -114,7 +114,7 @@ public class timerc3 : MonoBehaviour
         }
         else
         {
-            SaveLastExitTime();
+            SaveCountdownStart();
         }
     }
 }
