@@ -19,8 +19,6 @@ public class angry : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-          // Assigns the field to itself, so the starting count is whatever the Inspector set.
-          coinCount = coinCount;
             
             PlayerPrefs.Save();
             UpdateCoinText();

@@ -16,7 +16,7 @@ public class hp : MonoBehaviour
     public Text coinText;
 
     private int coinCount;
-    int randam;
+    int randNum;
 
 
     void Start()
@@ -66,19 +66,18 @@ public class hp : MonoBehaviour
     }
 
     /// <summary>
-    /// Random.Range with int arguments excludes the upper bound, so randam is 1 to 4. For example,
+    /// Random.Range with int arguments excludes the upper bound, so randNum is 1 to 4. For example,
     /// a roll of 2 deals 16 damage.
     /// </summary>
     public void randomhpenemysabz()
     {
-        randam = Random.Range(1, 5);
+        randNum = Random.Range(1, 5);
 
-        if (randam == 1) coinCount -= 18;
-        if (randam == 2) coinCount -= 16;
-        if (randam == 3) coinCount -= 14;
-        if (randam == 4) coinCount -= 12;
-        if (randam == 5) coinCount -= 15;
-        else coinCount = coinCount;
+        if (randNum == 1) coinCount -= 18;
+        if (randNum == 2) coinCount -= 16;
+        if (randNum == 3) coinCount -= 14;
+        if (randNum == 4) coinCount -= 12;
+        if (randNum == 5) coinCount -= 15;
 
         UpdateCoinText();
     }
@@ -88,14 +87,13 @@ public class hp : MonoBehaviour
     /// </summary>
     public void randomsabz2enemy()
     {
-        randam = Random.Range(1, 5);
+        randNum = Random.Range(1, 5);
 
-        if (randam == 1) coinCount -= 20;
-        if (randam == 2) coinCount -= 18;
-        if (randam == 3) coinCount -= 16;
-        if (randam == 4) coinCount -= 14;
-        if (randam == 5) coinCount -= 17;
-        else coinCount = coinCount;
+        if (randNum == 1) coinCount -= 20;
+        if (randNum == 2) coinCount -= 18;
+        if (randNum == 3) coinCount -= 16;
+        if (randNum == 4) coinCount -= 14;
+        if (randNum == 5) coinCount -= 17;
 
         UpdateCoinText();
     }
@@ -105,14 +103,13 @@ public class hp : MonoBehaviour
     /// </summary>
     public void randomsabz3enemy()
     {
-        randam = Random.Range(1, 5);
+        randNum = Random.Range(1, 5);
 
-        if (randam == 1) coinCount -= 22;
-        if (randam == 2) coinCount -= 19;
-        if (randam == 3) coinCount -= 18;
-        if (randam == 4) coinCount -= 16;
-        if (randam == 5) coinCount -= 18;
-        else coinCount = coinCount;
+        if (randNum == 1) coinCount -= 22;
+        if (randNum == 2) coinCount -= 19;
+        if (randNum == 3) coinCount -= 18;
+        if (randNum == 4) coinCount -= 16;
+        if (randNum == 5) coinCount -= 18;
 
         UpdateCoinText();
     }

@@ -16,7 +16,6 @@ public class hptwo : MonoBehaviour
     public Text coinText;
 
     private int coinCount;
-    int randam;
     private int randNum;
 
 
@@ -98,35 +97,33 @@ public class hptwo : MonoBehaviour
     }
 
     /// <summary>
-    /// randam is 1 to 4, dealing 18, 16, 14 or 12 damage.
+    /// randNum is 1 to 4, dealing 18, 16, 14 or 12 damage.
     /// </summary>
     public void randomhpTwo()
     {
-        randam = Random.Range(1, 5);
+        randNum = Random.Range(1, 5);
 
-        if (randam == 1) coinCount -= 18;
-        if (randam == 2) coinCount -= 16;
-        if (randam == 3) coinCount -= 14;
-        if (randam == 4) coinCount -= 12;
-        if (randam == 5) coinCount -= 15;
-        else coinCount = coinCount;
+        if (randNum == 1) coinCount -= 18;
+        if (randNum == 2) coinCount -= 16;
+        if (randNum == 3) coinCount -= 14;
+        if (randNum == 4) coinCount -= 12;
+        if (randNum == 5) coinCount -= 15;
 
         UpdateCoinText();
     }
 
     /// <summary>
-    /// randam is 1 to 4, dealing 22, 19, 18 or 16 damage.
+    /// randNum is 1 to 4, dealing 22, 19, 18 or 16 damage.
     /// </summary>
     public void randomsabz3Two()
     {
-        randam = Random.Range(1, 5);
+        randNum = Random.Range(1, 5);
 
-        if (randam == 1) coinCount -= 22;
-        if (randam == 2) coinCount -= 19;
-        if (randam == 3) coinCount -= 18;
-        if (randam == 4) coinCount -= 16;
-        if (randam == 5) coinCount -= 18;
-        else coinCount = coinCount;
+        if (randNum == 1) coinCount -= 22;
+        if (randNum == 2) coinCount -= 19;
+        if (randNum == 3) coinCount -= 18;
+        if (randNum == 4) coinCount -= 16;
+        if (randNum == 5) coinCount -= 18;
 
         UpdateCoinText();
     }
