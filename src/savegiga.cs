@@ -81,9 +81,9 @@ public class savegiga : MonoBehaviour
     /// Despite its name, this method replaces the stored level with the argument and saves it
     /// immediately.
     /// </summary>
-    public void AddCoins(int coinsToAdd)
+    public void AddCoins(int newLevel)
     {
-        level = coinsToAdd;
+        level = newLevel;
         PlayerPrefs.SetInt("gigas", level);
         PlayerPrefs.Save();
 
