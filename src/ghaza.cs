@@ -82,7 +82,7 @@ public class ghaza : MonoBehaviour
     {
         health += amount;
         // Saved right after eating so the gain is kept even if OnDestroy never runs.
-        PlayerPrefs.SetFloat("PlayerHealthb", health); // ذخیره مقدار سلامت بازیکن
+        PlayerPrefs.SetFloat(playerHealthKey, health); // ذخیره مقدار سلامت بازیکن
         PlayerPrefs.Save(); // ذخیره تغییرات
         UpdateHealthUI(); // بروزرسانی مقدار نمایش داده شده
     }

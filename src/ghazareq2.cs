@@ -23,7 +23,7 @@ public class ghazareq2 : MonoBehaviour
     void Start()
     {
         // بارگیری سلامت از PlayerPrefs
-        health = PlayerPrefs.GetFloat("PlayerHealthb", health);
+        health = PlayerPrefs.GetFloat(playerHealthKey, health);
 
         PlayerPrefs.Save();
 
@@ -57,7 +57,7 @@ public class ghazareq2 : MonoBehaviour
         // غذا خوردن برای بازگرداندن سلامت
         health += amount;
 
-        PlayerPrefs.SetFloat("PlayerHealthb", health);
+        PlayerPrefs.SetFloat(playerHealthKey, health);
         PlayerPrefs.Save();
         UpdateHealthUI();
     }
